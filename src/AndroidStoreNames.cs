@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public enum AndroidStoreNames
+{
+	GOOGLE_PLAY,
+	AMAZON,
+	SAMSUNG,
+}

@@ -1,0 +1,10 @@
+/*
+ * Keeps the GameObject alive across scene loads.
+ */
+using UnityEngine;
+
+public class DontDestroy : MonoBehaviour {
+	void Awake () {
+		DontDestroyOnLoad( gameObject );
+	}
+}

@@ -1,0 +1,58 @@
+using System.Collections;
+using UnityEngine;
+using net.cape.crosspromotion.controller;
+
+public class SleepHandler : MonoBehaviour
+{
+	IEnumerator updateSleepStatus;
+
+	void Start ()
+	{
+		DontDestroyOnLoad(this);
+		CrossPromotionController.Instance.OnSleep += ((_isSleeping) =>
+		{
+			OnSleep(_isSleeping); });
+		StartSleepUpdater ();
+	}
+	void OnApplicationFocus(bool _focus)
+	{
+	}
+
+	void OnApplicationPause(bool _paused)
+	{
+		Debug.LogWarning("Pause... _paused:"+_paused);
+		if (!_paused)
+		{
+			CrossPromotionController.Instance.UpdateSleepStatus();
+		}
+	}
+
+	void StartSleepUpdater ()
+	{
+		updateSleepStatus = UpdateSleepStatus ();
+		StartCoroutine (updateSleepStatus);
+	}
+
+	void StopSleepUpdater ()
+	{
+		if (updateSleepStatus != null)
+			StopCoroutine (updateSleepStatus);
+	}
+
+	IEnumerator UpdateSleepStatus ()
+	{
+		yield return new WaitForSeconds (10);
+	}
+	void OnLevelWasLoaded(int level) {
+		CrossPromotionController.Instance.UpdateSleepStatus ();
+	}
+	private void OnSleep (bool _isSleeping)
+	{
+		Debug.LogWarning ("SleepHandler: OnSleep... _isSleeping:"+_isSleeping);
+
+		if (!_isSleeping)
+		{
+			Application.LoadLevel("teststart");
+		}
+	}
+}

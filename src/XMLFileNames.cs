@@ -1,0 +1,8 @@
+public enum XMLFileNames
+{
+	applinks,
+	about,
+	products,
+	more,
+	rate,
+}
