@@ -4,6 +4,7 @@
  * clip is still playing.
  */
 using UnityEngine;
+using GartaTec;
 
 
 public class ClickAnimation : Touchable {

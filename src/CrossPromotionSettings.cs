@@ -3,7 +3,7 @@
 /// connectivity check overwrites isOnline at runtime.
 /// </summary>
 public class CrossPromotionSettings {
-	public static AndroidStoreNames ANDROID_STORE_NAME = AndroidStoreNames.STANDARD;
+	public static AndroidStoreNames ANDROID_STORE_NAME = AndroidStoreNames.GOOGLE_PLAY;
 	
 	public static bool isOnline							= false;
 	public const string SINGLE_CONFIGFILE_URL			= "http://promo.example/go/188/";

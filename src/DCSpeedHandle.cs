@@ -7,6 +7,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using GartaTec;
 
 public class DCSpeedHandle : Touchable {
 	

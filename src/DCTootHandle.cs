@@ -5,6 +5,7 @@
  */
 using System.Collections.Generic;
 using UnityEngine;
+using GartaTec;
 
 public class DCTootHandle : Touchable {
 	public AudioClip[] tootSounds;

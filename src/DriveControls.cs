@@ -5,6 +5,7 @@
  */
 using UnityEngine;
 using System.Collections;
+using GartaTec;
 
 public class DriveControls : MonoBehaviour {
 	public DCSpeedHandle speedHandle;

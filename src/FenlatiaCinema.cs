@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using net.cape.videodlc.common;
 using System.IO;
+using GartaTec;
 
 public class FenlatiaCinema : MonoBehaviour {
 

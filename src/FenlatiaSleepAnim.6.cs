@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic; 
 
-[ExecuteInEditMode]
 public partial class FenlatiaSleepanim :MonoBehaviour {
 
 	void FillFrame4(int framenum){

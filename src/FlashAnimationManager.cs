@@ -212,7 +212,7 @@ public class FlashAnimationManager : TPSpriteManager
 		} 
 		fs.sprite.allowLightning = fs.allowLightning;
 		
-		TPSpriteWithTrans twt = putSpriteInList(fs.sprite, masterTrans); // OBS, if masterTrans null, then don't transform this foremost sprite
+		TPSpriteWithTrans twt = putSpriteInList(fs.sprite, masterTrans, masterTrans2D); // OBS, if masterTrans null, then don't transform this foremost sprite
 		twt.tint = Color32.Lerp(fs.GetTint(),masterTint, masterTintFactor);
 		twt.masterAlpha = (float)twt.tint.a/256;
 	}

@@ -10,7 +10,7 @@ using UnityEngine;
 public class FlashDisplayObject : MonoBehaviour {
 	[SerializeField]
 	public enum eMeshGenerationType {
-		useSharedMesh = 0, ownMeshInEditorOnly, ownMesh, includeInParent, ownMeshSelfUpdated
+		useSharedMesh = 0, ownMeshInEditorOnly, ownMesh, includeInParent, ownMeshSelfUpdated, notGenerateMesh
 	} // eMeshGenerationType
 	
 	public eMeshGenerationType		meshGeneration = eMeshGenerationType.ownMesh;

@@ -650,7 +650,7 @@ public class FlashMovieClip  : FlashDisplayObject
 				
 				if (loop)
 				{
-					curFrame -= playbackEnd - playbackOrigin;
+					curFrame -= playbackEnd - playbackOrigin + 1;
 					
 					isPlaying = true;
 					

@@ -11,6 +11,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
+using GartaTec;
 
 public class Sc40Passengers : SceneBase
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using net.cape.crosspromotion.controller;
 
 public class SleepHandler : MonoBehaviour
 {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using net.cape.crosspromotion.controller;
-using net.cape.crosspromotion.util;
 
 public class TestStart : MonoBehaviour 
 {

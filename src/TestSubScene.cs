@@ -1,5 +1,4 @@
 using UnityEngine;
-using net.cape.crosspromotion.controller;
 
 public class TestSubScene : MonoBehaviour 
 {

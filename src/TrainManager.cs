@@ -145,7 +145,7 @@ public class TrainManager : MonoBehaviour
 	{
 		int s = 0;
 		foreach (TrainWagon w in wagons) {
-			w.wagonType = (s == 0) ? TrainWagon.EWagonType.cargo : TrainWagon.EWagonType.passenger;
+			w.wagonType = TrainWagon.EWagonType.undefined;
 			for (int i = 0; i < w.passengers.Length; i++) {
 				w.passengers [i] = -1;
 			}

@@ -7,6 +7,7 @@
  * release, or plays a sound or wave; Update also spins the wheels.
  */
 using UnityEngine;
+using GartaTec;
 
 [ExecuteInEditMode]
 public class TrainWagon : Touchable

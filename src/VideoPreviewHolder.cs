@@ -8,6 +8,7 @@
  */
 using System;
 using System.Collections.Generic;
+using GartaTec;
 
 public class VideoPreviewHolder : Touchable
 {

@@ -9,14 +9,13 @@
  */
 using System;
 using System.Collections;
-using net.cape.duplotrains.audio;
-using net.cape.duplotrains.input;
 using UnityEngine;
 using View;
 using Component = UnityEngine.Component;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 using Vector3 = UnityEngine.Vector3;
+using GartaTec;
 
 namespace net.cape.duplotrains.view
 {

@@ -7,8 +7,9 @@
  * passes local x 3000.
  */
 using System.Collections;
-using System.Collections.Generic;using net.cape.duplotrains.audio;using net.cape.duplotrains.input;using UnityEngine;
+using System.Collections.Generic;using UnityEngine;
 using View;
+using GartaTec;
 
 namespace net.cape.duplotrains.view
 {

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using net.cape.duplotrains.view;
-using net.cape.duplotrains.model;
+using GartaTec;
 
 namespace net.cape.duplotrains.view
 {

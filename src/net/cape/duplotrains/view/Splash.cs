@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using UnityEngine;
+using GartaTec;
 
 namespace net.cape.duplotrains.view
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using net.cape.crosspromotion.controller;
-using net.cape.core.util;
 
 namespace net.cape.crosspromotion.view.unlockscreen
 {

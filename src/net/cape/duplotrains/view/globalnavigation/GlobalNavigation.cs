@@ -11,6 +11,7 @@ using System.Collections;
 using System.Linq;
 using System;
 using UnityEngine;
+using GartaTec;
 
 namespace net.cape.duplotrains.view.globalnavigation
 {

@@ -1,0 +1,186 @@
+// Stand-in for Unity 4's renderer-side types: Renderer, MeshRenderer, MeshFilter, Mesh, Material, Shader, Texture,
+// Texture2D, TextAsset, TextMesh. There is no renderer: they hold their data, and the host reports what would be drawn.
+using System;
+
+namespace UnityEngine
+{
+	public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7, DXT1 = 10, DXT5 = 12, PVRTC_RGB2 = 30, PVRTC_RGBA2 = 31, PVRTC_RGB4 = 32, PVRTC_RGBA4 = 33 }
+	public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
+	public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
+
+	public class Renderer : Component
+	{
+		bool enabledRaw = true;
+		public Material sharedMaterial;
+		bool ownMaterial;
+		public bool enabled { get { return enabledRaw; } set { enabledRaw = value; } }
+		public Material material
+		{
+			get
+			{
+				if (sharedMaterial != null && !ownMaterial)
+				{
+					sharedMaterial = new Material(sharedMaterial);
+					ownMaterial = true;
+				}
+				return sharedMaterial;
+			}
+			set { sharedMaterial = value; ownMaterial = true; }
+		}
+		public Material[] sharedMaterials { get { return sharedMaterial == null ? new Material[0] : new[] { sharedMaterial }; } set { sharedMaterial = value.Length > 0 ? value[0] : null; } }
+		public bool isVisible { get { return enabledRaw && gameObject.activeInHierarchy; } }
+		public int sortingOrder { get; set; }
+		public Bounds bounds
+		{
+			get
+			{
+				MeshFilter mf = GetComponent<MeshFilter>();
+				if (mf == null || mf.sharedMesh == null) return new Bounds(transform.position, Vector3.zero);
+				Bounds b = mf.sharedMesh.bounds;
+				var w = new Bounds(transform.TransformPoint(b.min), Vector3.zero);
+				w.Encapsulate(transform.TransformPoint(b.max));
+				return w;
+			}
+		}
+	}
+	public class MeshRenderer : Renderer { }
+
+	public class MeshFilter : Component
+	{
+		public Mesh sharedMesh;
+		public Mesh mesh
+		{
+			get { if (sharedMesh == null) sharedMesh = new Mesh(); return sharedMesh; }
+			set { sharedMesh = value; }
+		}
+	}
+
+	public class Mesh : Object
+	{
+		public Vector3[] vertices = new Vector3[0];
+		public Vector2[] uv = new Vector2[0];
+		public Vector2[] uv2 = new Vector2[0];
+		public Vector3[] normals = new Vector3[0];
+		public int[] triangles = new int[0];
+		public Color32[] colors32 = new Color32[0];
+		public Color[] colors { get { return Array.ConvertAll(colors32, c => (Color)c); } set { colors32 = Array.ConvertAll(value, c => (Color32)c); } }
+		public Bounds bounds;
+		public int vertexCount { get { return vertices.Length; } }
+		public Mesh() { name = ""; }
+		public void Clear() { vertices = new Vector3[0]; uv = new Vector2[0]; triangles = new int[0]; colors32 = new Color32[0]; normals = new Vector3[0]; }
+		public void Clear(bool keepVertexLayout) { Clear(); }
+		public void RecalculateBounds()
+		{
+			if (vertices.Length == 0) { bounds = new Bounds(Vector3.zero, Vector3.zero); return; }
+			var b = new Bounds(vertices[0], Vector3.zero);
+			foreach (Vector3 v in vertices) b.Encapsulate(v);
+			bounds = b;
+		}
+		public void RecalculateNormals() { normals = new Vector3[vertices.Length]; }
+		public void MarkDynamic() { }
+		public void Optimize() { }
+	}
+
+	public class Shader : Object
+	{
+		public static Shader Find(string name) { return new Shader { name = name }; }
+	}
+
+	public class Material : Object
+	{
+		public Shader shader;
+		public Texture mainTexture;
+		public Color color = Color.white;
+		public int renderQueue = 3000;
+		public Material(Shader shader) { this.shader = shader; name = shader != null ? shader.name : ""; }
+		public Material(Material source)
+		{
+			name = source.name;
+			shader = source.shader;
+			mainTexture = source.mainTexture;
+			color = source.color;
+			renderQueue = source.renderQueue;
+		}
+		public void SetTexture(string propertyName, Texture texture) { if (propertyName == "_MainTex") mainTexture = texture; }
+		public Texture GetTexture(string propertyName) { return propertyName == "_MainTex" ? mainTexture : null; }
+		public void SetColor(string propertyName, Color c) { if (propertyName == "_Color") color = c; }
+		public void SetFloat(string propertyName, float value) { }
+	}
+
+	public class Texture : Object
+	{
+		public virtual int width { get; set; }
+		public virtual int height { get; set; }
+		public FilterMode filterMode { get; set; }
+		public TextureWrapMode wrapMode { get; set; }
+	}
+
+	public class Texture2D : Texture
+	{
+		/// <summary>The encoded image (PNG or JPEG bytes) the texture was loaded from; a stand-in holds no pixels.</summary>
+		internal byte[] data;
+		public TextureFormat format { get; private set; }
+		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, false) { }
+		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
+		{
+			this.width = width;
+			this.height = height;
+			this.format = format;
+		}
+		public bool LoadImage(byte[] bytes)
+		{
+			int w, h;
+			if (!ImageSize(bytes, out w, out h)) return false;
+			data = (byte[])bytes.Clone();
+			width = w;
+			height = h;
+			return true;
+		}
+		public byte[] EncodeToPNG() { return data == null ? null : (byte[])data.Clone(); }
+		public void Apply() { }
+
+		// Reads the size from a PNG or JPEG header, as far as a stand-in needs to know that the bytes are an image.
+		internal static bool ImageSize(byte[] b, out int w, out int h)
+		{
+			w = h = 0;
+			if (b == null || b.Length < 24) return false;
+			if (b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G')
+			{
+				w = (b[16] << 24) | (b[17] << 16) | (b[18] << 8) | b[19];
+				h = (b[20] << 24) | (b[21] << 16) | (b[22] << 8) | b[23];
+				return w > 0 && h > 0;
+			}
+			if (b[0] == 0xFF && b[1] == 0xD8)
+			{
+				for (int i = 2; i + 8 < b.Length; )
+				{
+					if (b[i] != 0xFF) return false;
+					int marker = b[i + 1], len = (b[i + 2] << 8) | b[i + 3];
+					if (marker >= 0xC0 && marker <= 0xC3) { h = (b[i + 5] << 8) | b[i + 6]; w = (b[i + 7] << 8) | b[i + 8]; return true; }
+					i += 2 + len;
+				}
+			}
+			return false;
+		}
+	}
+
+	public class TextAsset : Object
+	{
+		readonly byte[] content;
+		public TextAsset(string name, byte[] content) { this.name = name; this.content = content; }
+		public TextAsset(string name, string text) : this(name, System.Text.Encoding.UTF8.GetBytes(text)) { }
+		public string text { get { return System.Text.Encoding.UTF8.GetString(content); } }
+		public byte[] bytes { get { return content; } }
+	}
+
+	public enum TextAnchor { UpperLeft = 0, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+
+	public class TextMesh : Component
+	{
+		public string text = "";
+		public float characterSize = 1f;
+		public int fontSize;
+		public Color color = Color.white;
+		public TextAnchor anchor;
+	}
+}

@@ -1,0 +1,53 @@
+// Runs the game headless as the program does: scenes come from the host's own builders, input goes through its commands.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+	public abstract class GameTest : IDisposable
+	{
+		protected readonly string DataPath;
+		readonly StringWriter log = new StringWriter();
+		readonly TextWriter stdout = Console.Out;
+
+		protected GameTest()
+		{
+			DataPath = Path.Combine(Path.GetTempPath(), "trains-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(DataPath);
+			Environment.SetEnvironmentVariable("UNITY_DATA_PATH", DataPath);
+			Environment.SetEnvironmentVariable("UNITY_OFFLINE", null);
+			Console.SetOut(log);
+			Engine.Reset();
+		}
+
+		/// <summary>Loads a scene as `--scene NAME` does.</summary>
+		protected void Start(string scene, int seed = 1)
+		{
+			UnityEngine.Random.seed = seed;
+			Program.Boot(scene);
+		}
+
+		protected string Run(params string[] commands)
+		{
+			var out_ = new StringWriter();
+			foreach (string c in commands) Commands.Execute(c, out_);
+			return out_.ToString();
+		}
+
+		protected string Log { get { return log.ToString(); } }
+
+		public virtual void Dispose()
+		{
+			Engine.Reset();
+			Console.SetOut(stdout);
+			try { Directory.Delete(DataPath, true); } catch (IOException) { }
+		}
+	}
+}
