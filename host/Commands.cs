@@ -183,6 +183,11 @@ namespace Host
 			if (tex != null && tex.mainTexture != null && tex.enabled) lines.Add("texture " + path + " " + tex.mainTexture.name);
 			else if (r != null && r.enabled && go.GetComponent<FlashDisplayObject>() == null && go.GetComponent<TPSpriteManager>() == null && sleep == null && r.sharedMaterial != null && r.sharedMaterial.mainTexture != null)
 				lines.Add("texture " + path + " " + r.sharedMaterial.mainTexture.name);
+			var sprite = go.GetComponent<FlashSprite>();
+			if (sprite != null) lines.Add(string.Format(CultureInfo.InvariantCulture, "sprite {0} {1} angle {2:0}", path, sprite.spriteInfoName, t.localEulerAngles.z));
+			foreach (AudioSource s in go.GetComponents<AudioSource>())
+				if (s.enabled && s.isPlaying && s.clip != null)
+					lines.Add(string.Format(CultureInfo.InvariantCulture, "sound {0} {1} volume {2:0.##}", path, s.clip.name, s.volume));
 			for (int i = 0; i < t.childCount; i++) Walk(t.GetChild(i), path + "/" + t.GetChild(i).name, lines);
 		}
 
