@@ -40,9 +40,10 @@ namespace Host.Scenes
 			controls.tootLong = TrainAndCarriagesScene.Sound("toot_long");
 			controls.tootLoop = TrainAndCarriagesScene.Sound("toot_loop");
 
-			// The handle rests at its holder's origin (it springs back there) and hangs down into the view.
+			// The handle rests at its holder's origin (it springs back there) and hangs down into the view, left of the loader's
+			// scene-select button.
 			GameObject tootHolder = Kit.Obj("TootHolder", root.transform);
-			controls.cvaToot = Aligner(tootHolder, CameraViewAligner.eAlignSide.topright, -200);
+			controls.cvaToot = Aligner(tootHolder, CameraViewAligner.eAlignSide.topright, -450);
 			FlashMovieClip tootClip = Kit.Clip("TootHandle", tootHolder.transform, 0, 0, "handle:1");
 			var toot = Kit.Touch<DCTootHandle>(tootClip.gameObject, 100, 250);
 			toot.GetComponent<BoxCollider>().center = new Vector3(0, -125, 0);
