@@ -45,6 +45,7 @@ public class Main : MonoBehaviour
 	private AudioSource effectSource;
 	private string currentMusic = string.Empty;
 	private bool isLevelLoaded = false;
+	private IEnumerator sceneChange = null;
 	
 	public string CurrentSceneName
 	{
@@ -112,7 +113,11 @@ public class Main : MonoBehaviour
 	
 	private void GotoScene(string sceneName, bool markAsVisited)
 	{
-		StartCoroutine(ChangeScene(sceneName, markAsVisited));
+		// A change still waiting for its level gives way to the newer one.
+		if(sceneChange != null)
+			StopCoroutine(sceneChange);
+		sceneChange = ChangeScene(sceneName, markAsVisited);
+		StartCoroutine(sceneChange);
 	}
 	
 	IEnumerator ChangeScene(string sceneName, bool markAsVisited)
