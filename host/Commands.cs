@@ -107,7 +107,8 @@ namespace Host
 			return new Vector2(s.x, s.y);
 		}
 
-		/// <summary>The touchable's own camera, else the camera the object hangs under (NGUI), else the main camera.</summary>
+		/// <summary>The touchable's own camera, else the camera the object hangs under, else the NGUI camera that draws
+		/// its layer, else the main camera.</summary>
 		public static Camera CameraFor(GameObject go)
 		{
 			var t = go.GetComponent<GartaTec.Touchable>();
@@ -117,7 +118,18 @@ namespace Host
 				Camera cam = p.GetComponent<Camera>();
 				if (cam != null && cam.enabled) return cam;
 			}
-			return Camera.main;
+			return UICameraFor(go) ?? Camera.main;
+		}
+
+		/// <summary>The enabled camera with a UICamera (NGUI) whose culling mask holds the object's layer; null if none.</summary>
+		public static Camera UICameraFor(GameObject go)
+		{
+			foreach (UICamera uc in UnityEngine.Object.FindObjectsOfType<UICamera>())
+			{
+				Camera cam = uc.GetComponent<Camera>();
+				if (cam != null && cam.enabled && uc.enabled && (cam.cullingMask & (1 << go.layer)) != 0) return cam;
+			}
+			return null;
 		}
 
 		public static void Tap(Vector2 p)
@@ -175,15 +187,30 @@ namespace Host
 			var sleep = go.GetComponent<FenlatiaSleepanim>();
 			if (sleep != null) lines.Add("clip " + path + " FenlatiaSleepanim frame " + (int)sleep.curFrame);
 			var label = go.GetComponent<UILabel>();
-			if (label != null && label.alpha > 0f && label.enabled) lines.Add("label " + path + " \"" + label.text + "\"");
+			if (label != null && Drawn(label)) lines.Add("label " + path + " \"" + label.text + "\"");
 			var mesh = go.GetComponent<TextMesh>();
 			var r = go.GetComponent<Renderer>();
 			if (mesh != null && (r == null || r.enabled)) lines.Add("label " + path + " \"" + mesh.text + "\"");
 			var tex = go.GetComponent<UITexture>();
-			if (tex != null && tex.mainTexture != null && tex.enabled) lines.Add("texture " + path + " " + tex.mainTexture.name);
+			if (tex != null && tex.mainTexture != null && Drawn(tex)) lines.Add("texture " + path + " " + tex.mainTexture.name);
 			else if (r != null && r.enabled && go.GetComponent<FlashDisplayObject>() == null && go.GetComponent<TPSpriteManager>() == null && sleep == null && r.sharedMaterial != null && r.sharedMaterial.mainTexture != null)
 				lines.Add("texture " + path + " " + r.sharedMaterial.mainTexture.name);
 			for (int i = 0; i < t.childCount; i++) Walk(t.GetChild(i), path + "/" + t.GetChild(i).name, lines);
+		}
+
+		/// <summary>An NGUI widget is drawn when it and the widgets and panels above it are not transparent (NGUI multiplies
+		/// their alphas), an NGUI camera that is on draws its layer, and its centre is on the screen.</summary>
+		static bool Drawn(UIWidget w)
+		{
+			if (!w.enabled) return false;
+			float alpha = 1f;
+			for (Transform t = w.transform; t != null; t = t.parent)
+				foreach (UIRect r in t.GetComponents<UIRect>()) alpha *= r.alpha;
+			if (alpha < 0.001f) return false;
+			Camera cam = Commands.UICameraFor(w.gameObject);
+			if (cam == null) return false;
+			Vector3 s = cam.WorldToScreenPoint(w.transform.position);
+			return s.x >= 0f && s.x <= Screen.width && s.y >= 0f && s.y <= Screen.height;
 		}
 
 		static string At(GameObject go)

@@ -1,5 +1,6 @@
 // Stands in for NGUI's UIPopupList: a list of items with a selected value. Setting the value runs the
-// onChange list, with UIPopupList.current pointing at this list meanwhile. No drop-down is drawn.
+// onChange list, with UIPopupList.current pointing at this list meanwhile. No drop-down is drawn: a click
+// (OnClick from UICamera) picks the item after the selected one, as opening the list and choosing it would.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -25,5 +26,11 @@ public class UIPopupList : MonoBehaviour
 			EventDelegate.Execute(onChange);
 			current = old;
 		}
+	}
+
+	void OnClick ()
+	{
+		if (items.Count == 0) return;
+		value = items[(items.IndexOf(mSelectedItem) + 1) % items.Count];
 	}
 }
