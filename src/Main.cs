@@ -76,7 +76,7 @@ public class Main : MonoBehaviour
 		
 		// A scene that is already there loaded the loader itself (additively, so it is still the
 		// loaded level); otherwise the loader was started alone.
-		if(FindObjectOfType<SceneBase>() != null)
+		if(Application.loadedLevelName != "loader")
 			EnterScene(Application.loadedLevelName, true);
 		else
 			GotoScene(TITLE_SCENE, true);
