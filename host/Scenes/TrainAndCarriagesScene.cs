@@ -2,6 +2,7 @@
 // locomotive and three wagons, the wagons' sound events, and the engine, wheel, brake and start clips. Everything hangs
 // under the TrainManager's object, which the train keeps across scene loads. Wagon builds a TrainWagon with every part the
 // wagon and the scenes use; the train-building scene's carriage selector builds its wagons with it too.
+using System.Collections.Generic;
 using GartaTec;
 using UnityEngine;
 
@@ -21,7 +22,7 @@ namespace Host.Scenes
 
 			TrainWagon loco = Locomotive("Locomotive", root.transform, 0, 0, 0);
 			train.loco = loco;
-			train.wagons = new System.Collections.Generic.List<TrainWagon>();
+			train.wagons = new List<TrainWagon>();
 			for (int i = 1; i <= 3; i++)
 				train.wagons.Add(Wagon("Wagon" + i, root.transform, -i * CarSpacing, 0, 0, TrainWagon.EWagonType.undefined, true));
 
