@@ -257,6 +257,9 @@ namespace Host.Scenes
 		{
 			var quit = Kit.Obj("QuitWindow", ui, 0, 0, -300).AddComponent<QuitWindow>();
 			GameObject menu = Kit.Obj("QuitMenu", quit.transform);
+			Button("QuitConfirm", menu.transform, -100, 0, 160, 60, quit.OnQuit);
+			Button("QuitCancel", menu.transform, 100, 0, 160, 60, quit.OnQuitClose);
+			// Scaled down after its buttons are in, so they keep their own scale of 1.
 			menu.transform.localScale = new Vector3(0.01f, 0.01f, 1f);
 			var scale = menu.AddComponent<TweenScale>();
 			scale.from = menu.transform.localScale;
@@ -264,8 +267,6 @@ namespace Host.Scenes
 			scale.duration = 0.2f;
 			scale.enabled = false;
 			EventDelegate.Add(scale.onFinished, quit.OnQuitTweened);
-			Button("QuitConfirm", menu.transform, -100, 0, 160, 60, quit.OnQuit);
-			Button("QuitCancel", menu.transform, 100, 0, 160, 60, quit.OnQuitClose);
 			menu.SetActive(false);
 			quit.quitMenuGob = menu;
 			quit.receiver = receiver;

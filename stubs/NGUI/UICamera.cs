@@ -1,7 +1,8 @@
 // Stands in for NGUI's UICamera, NGUI's event system. It sits on a camera. Each frame the first UI
 // camera (highest depth) reads the touches, or the mouse when there are none, casts rays through the
 // UI cameras against the colliders, and when a press is released over the object it started on, sends
-// that object "OnClick". Nothing else in the game decides clicks.
+// that object "OnClick". Colliders of fully transparent widgets are passed over. Nothing else in the game
+// decides clicks.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -76,7 +77,8 @@ public class UICamera : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The object whose collider is hit first, trying each UI camera in turn.
+	/// The object whose collider is hit first, trying each UI camera in turn. As in NGUI, a collider whose
+	/// widget (or the widgets and panels above it) is fully transparent is passed over.
 	/// </summary>
 
 	static GameObject Raycast (Vector3 pos, List<UICamera> cams)
@@ -87,10 +89,21 @@ public class UICamera : MonoBehaviour
 			if (!cam.enabled) continue;
 
 			// As in NGUI, a camera only reaches the colliders on the layers it draws.
-			RaycastHit hit;
-			if (Physics.Raycast(cam.ScreenPointToRay(pos), out hit, float.PositiveInfinity, cam.cullingMask))
-				return hit.collider.gameObject;
+			foreach (RaycastHit hit in Physics.RaycastAll(cam.ScreenPointToRay(pos), float.PositiveInfinity, cam.cullingMask))
+				if (FinalAlpha(hit.collider.transform) >= 0.001f) return hit.collider.gameObject;
 		}
 		return null;
+	}
+
+	/// <summary>
+	/// The alpha the object is drawn with: NGUI multiplies the alphas of the widgets and panels above it.
+	/// </summary>
+
+	static float FinalAlpha (Transform t)
+	{
+		float alpha = 1f;
+		for (; t != null; t = t.parent)
+			foreach (UIRect r in t.GetComponents<UIRect>()) alpha *= r.alpha;
+		return alpha;
 	}
 }
