@@ -236,26 +236,21 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SubsceneHidesTheBannersAndTestStartShowsThemAgainWithoutASecondInit()
-		{
-			Serve();
-			Boot();
-			string screen = Run("tap GoToSubsceneButton", "wait 1", "screen");
-			Assert.Contains("GoToTestsceneButton", screen);
-			Assert.DoesNotContain("For parents", screen);
-			Assert.Contains("\"For parents\"", Run("tap GoToTestsceneButton", "wait 2", "screen"));
-			Assert.Single(Log.Split('\n'), l => l.Contains("[CrossPromotionController] Initializing"));
-		}
-
-		[Fact]
-		public void LanguageDropDownChangesTheLanguage()
+		public void SubsceneRoundTripShowsTheModuleWithoutASecondInitAndTheDropDownPicksALanguage()
 		{
 			Serve();
 			Boot();
 			string before = Localization.language;
-			string screen = Run("tap LanguageSelection", "screen");
+			Assert.Contains("LanguageSelection/Label \"" + before + "\"", Run("screen"));
+			Run("tap LanguageSelection");
 			Assert.NotEqual(before, Localization.language);
+			string screen = Run("tap GoToSubsceneButton", "wait 1", "screen");
+			Assert.Contains("GoToTestsceneButton", screen);
+			Assert.DoesNotContain("For parents", screen);
+			screen = Run("tap GoToTestsceneButton", "wait 2", "screen");
+			Assert.Contains("\"For parents\"", screen);
 			Assert.Contains("LanguageSelection/Label \"" + Localization.language + "\"", screen);
+			Assert.Single(Log.Split('\n'), l => l.Contains("[CrossPromotionController] Initializing"));
 		}
 	}
 }
