@@ -22,7 +22,7 @@ namespace Tests
 		}
 
 		/// <summary>Serves a copy of the sample documents with each pair (old, new) of texts replaced.</summary>
-		void Serve(params string[] edits)
+		void ServeCopy(params string[] edits)
 		{
 			if (server != null) server.Stop();
 			string folder = Path.Combine(DataPath, "server", "promo.example");
@@ -67,7 +67,7 @@ namespace Tests
 		[Fact]
 		public void TestStartShowsBothBannersWithTheServedLabels()
 		{
-			Serve("For parents", "Parents (served)");
+			ServeCopy("For parents", "Parents (served)");
 			string screen = Boot();
 			Assert.Contains("ParentsButton/Label \"Parents (served)\"", screen);
 			Assert.Contains("MoreAppsButton/Label \"More apps\"", screen);
@@ -76,14 +76,14 @@ namespace Tests
 		[Fact]
 		public void SceneAloneInitializesAndShowsTheModule()
 		{
-			Serve();
+			ServeCopy();
 			Assert.Contains("\"For parents\"", Boot("crosspromotion"));
 		}
 
 		[Fact]
 		public void GateOpensTheAboutPageWhoseCookiesButtonOpensItsUrlAndCloseBringsTheBannersBack()
 		{
-			Serve("About this app", "About (served)");
+			ServeCopy("About this app", "About (served)");
 			Boot();
 			Unlock("ParentsButton");
 			Assert.Contains("aboutScrollView/Heading \"About (served)\"", Run("screen"));
@@ -97,7 +97,7 @@ namespace Tests
 		[Fact]
 		public void AppsTabShowsATilePerAppAndRateReturnsToItTrackedByName()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			var tracked = new List<string>();
 			CrossPromotionController.Instance.OnCrossPromoTracking += (name, value) => tracked.Add(name + " " + value);
@@ -116,7 +116,7 @@ namespace Tests
 		[Fact]
 		public void BedtimeButtonsStepTheHoursAndSwitchBedtimeInThePrefs()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			Unlock("ParentsButton");
 			SleepClock clock = SleepClock.Instance();
@@ -135,7 +135,7 @@ namespace Tests
 		[Fact]
 		public void HiddenParentsAreaTakesNoTaps()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			// Where the first app's store button lies while the area is hidden (alpha 0).
 			Run("tap 892 534");
@@ -145,7 +145,7 @@ namespace Tests
 		[Fact]
 		public void WrongCountClosesTheGateAndItsCloseButtonClosesItAtOnce()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			Unlock("ParentsButton", -1);
 			string screen = Run("screen");
@@ -159,7 +159,7 @@ namespace Tests
 		[Fact]
 		public void MoreAppsButtonOpensTheAppsPageAfterTheGate()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			Unlock("MoreAppsButton");
 			Assert.Contains("/Headline \"Fire Station\"", Run("screen"));
@@ -168,7 +168,7 @@ namespace Tests
 		[Fact]
 		public void KillSwitchWinsOverTheVersionAndItsPopupGivesWayToTheBanners()
 		{
-			Serve("<killswitch>false", "<killswitch>true", "<minimumversion>2.0.0", "<minimumversion>9.0.0");
+			ServeCopy("<killswitch>false", "<killswitch>true", "<minimumversion>2.0.0", "<minimumversion>9.0.0");
 			string screen = Boot();
 			Assert.Contains("PopupBody \"This version is no longer supported.\"", screen);
 			Assert.Contains("PopupTitle \"Warning\"", screen);
@@ -183,7 +183,7 @@ namespace Tests
 		[InlineData("2.1.0", false)]
 		public void MinimumVersionAboveTheBuildShowsTheUpdateText(string minimum, bool update)
 		{
-			Serve("<minimumversion>2.0.0", "<minimumversion>" + minimum);
+			ServeCopy("<minimumversion>2.0.0", "<minimumversion>" + minimum);
 			string screen = Boot();
 			Assert.Equal(update, screen.Contains("PopupBody \"Please update the app.\""));
 			Assert.Equal(!update, screen.Contains("\"For parents\""));
@@ -192,7 +192,7 @@ namespace Tests
 		[Fact]
 		public void EscapeOpensAndClosesTheQuitMenuAndConfirmQuits()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			Assert.Contains("QuitMenu/QuitConfirm", Run("key escape", "wait 0.5", "screen"));
 			Assert.DoesNotContain("QuitMenu", Run("key escape", "wait 1", "screen"));
@@ -203,7 +203,7 @@ namespace Tests
 		[Fact]
 		public void WithTheServerStoppedAFreshStartUsesTheBundledDocuments()
 		{
-			Serve("For parents", "Parents (served)");
+			ServeCopy("For parents", "Parents (served)");
 			server.Stop();
 			Assert.Contains("ParentsButton/Label \"For parents\"", Boot());
 		}
@@ -211,12 +211,12 @@ namespace Tests
 		[Fact]
 		public void AnOnlineStartIsCachedForTheServedMaxAge()
 		{
-			Serve("For parents", "Parents v1");
+			ServeCopy("For parents", "Parents v1");
 			Boot();
 			Assert.Equal(3600, PlayerPrefs.GetInt("CP_maxAge"));
 			server.Stop();
 			Assert.Contains("\"Parents v1\"", Boot());
-			Serve("For parents", "Parents v2");
+			ServeCopy("For parents", "Parents v2");
 			Assert.Contains("\"Parents v1\"", Boot());
 			PlayerPrefs.SetString("CP_lastDateUpdate", DateTime.Now.AddSeconds(-3700).ToString());
 			Assert.Contains("\"Parents v2\"", Boot());
@@ -225,7 +225,7 @@ namespace Tests
 		[Fact]
 		public void AnotherModuleVersionWipesTheCache()
 		{
-			Serve("For parents", "Parents (served)");
+			ServeCopy("For parents", "Parents (served)");
 			string stale = File.ReadAllText(Path.Combine(Sample, "go/188/android/2")).Replace("For parents", "Parents (stale)");
 			File.WriteAllText(Path.Combine(DataPath, "crosspromotion", "config.xml"), stale);
 			PlayerPrefs.SetString("CP_CrossPromotionVersion", "1");
@@ -238,7 +238,7 @@ namespace Tests
 		[Fact]
 		public void SubsceneRoundTripShowsTheModuleWithoutASecondInitAndTheDropDownPicksALanguage()
 		{
-			Serve();
+			ServeCopy();
 			Boot();
 			string before = Localization.language;
 			Assert.Contains("LanguageSelection/Label \"" + before + "\"", Run("screen"));
