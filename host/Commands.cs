@@ -180,7 +180,7 @@ namespace Host
 			if (clip != null && clip.myseq != null)
 			{
 				int frame = (int)clip.curFrame;
-				string range = clip.getSequenceNameAtFrame(frame);
+				string range = RangeAt(clip, frame);
 				lines.Add(string.Format(CultureInfo.InvariantCulture, "clip {0} {1}{2} frame {3}{4} {5}", path, clip.movieclipname,
 					string.IsNullOrEmpty(range) ? "" : "/" + range, frame, clip.isPlaying ? " playing" : "", At(go)));
 			}
@@ -211,6 +211,15 @@ namespace Host
 			if (cam == null) return false;
 			Vector3 s = cam.WorldToScreenPoint(w.transform.position);
 			return s.x >= 0f && s.x <= Screen.width && s.y >= 0f && s.y <= Screen.height;
+		}
+
+		/// <summary>The labelled range that holds the frame (empty before the first label).</summary>
+		static string RangeAt(FlashMovieClip clip, int frame)
+		{
+			FlashMovieClip.MovieClipAnimationSequence seq;
+			for (int i = 0; (seq = clip.getAnimationSequence(i)) != null; i++)
+				if (frame >= seq.startframe && frame <= seq.endFrame) return seq.name;
+			return "";
 		}
 
 		static string At(GameObject go)

@@ -43,6 +43,14 @@ namespace Tests
 
 		protected string Log { get { return log.ToString(); } }
 
+		static PromoServer.Server server;
+
+		/// <summary>Starts the tests' shared promo server (the program's sample data) once, and points the server names at it.</summary>
+		protected static void Serve()
+		{
+			if (server == null) server = Program.StartServer(Path.Combine(AppContext.BaseDirectory, "promo-data"));
+		}
+
 		public virtual void Dispose()
 		{
 			Engine.Reset();

@@ -1,5 +1,8 @@
-// The program's start (issue 4): the rules under it (touch choice and hand-over, Main's round, hints).
+// The program's start (issue 4): the loader and the title as a user starts them, then the rules under them (touch choice and
+// hand-over, Main's round, hints).
 using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
 using GartaTec;
 using Host;
 using UnityEngine;
@@ -9,6 +12,75 @@ namespace Tests
 {
 	public class StartTests : GameTest
 	{
+		/// <summary>Starts the program as with no option, the promotion server running, and waits for the title's intro.</summary>
+		string StartTitle()
+		{
+			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
+			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
+			Serve();
+			Start(Program.FirstScene);
+			return Run("wait 6", "screen");
+		}
+
+		[Fact]
+		public void StartShowsTheTitleWithLogoStartTvButtonAndBanners()
+		{
+			string screen = StartTitle();
+			Assert.Contains("[scene] loaded Sc_000_Splash", Log);
+			Assert.Contains("Crosspromotion initialized", Log);
+			Assert.Contains("[analytics] MainMenu started", Log);
+			Assert.Matches("clip Sc_000_Splash/ButtonAndLogo ButtonAndLogo/idle .* playing", screen);
+			Assert.Contains("clip Sc_000_Splash/TvButtonHolder TvButtonHolder/idle", screen);
+			Assert.Contains("ParentsButton button", screen);
+			Assert.Contains("MoreAppsButton button", screen);
+		}
+
+		[Fact]
+		public void StartButtonPlaysExitThenLoadsTheFirstGameScene()
+		{
+			StartTitle();
+			Assert.Contains("ButtonAndLogo/exit", Run("tap StartButton", "wait 0.3", "screen"));
+			Run("wait 2");
+			Assert.Contains("Sc_010_MakeTrain", Log.Substring(Log.IndexOf("Pressed start")));
+		}
+
+		[Fact]
+		public void TvButtonGoesToTheCinemaAndItsBackButtonToTheTitle()
+		{
+			StartTitle();
+			string screen = Run("tap TvButton", "wait 1", "screen");
+			Assert.Contains("CinemaScene", Log.Substring(Log.IndexOf("Pressed TV")));
+			Assert.Contains("BackButton", screen);
+			screen = Run("tap BackButton", "wait 6", "screen");
+			Assert.Equal("Sc_000_Splash", Main.main.CurrentSceneName);
+			Assert.Equal(2, Regex.Matches(Log, "MainMenu started").Count);
+			Assert.Contains("ButtonAndLogo/idle", screen);
+			Assert.DoesNotContain("BackButton", screen);
+		}
+
+		[Fact]
+		public void StartButtonDoesNothingWhileTheParentsAreaIsOpen()
+		{
+			StartTitle();
+			Run("tap ParentsButton", "wait 0.5", "tap StartButton", "wait 1");
+			Assert.DoesNotContain("Pressed start", Log);
+			Run("tap UnlockCloseButton", "wait 1", "tap StartButton", "wait 0.5");
+			Assert.Contains("Pressed start", Log);
+		}
+
+		[Fact]
+		public void ModuleTrackingEventsAreLogged()
+		{
+			StartTitle();
+			Run("tap ParentsButton", "wait 0.5");
+			string[] q = GameObject.Find("Question").GetComponent<UILabel>().text.Split(' ');
+			int a = int.Parse(q[0]), b = int.Parse(q[2]);
+			int answer = q[1] == "+" ? a + b : q[1] == "-" ? a - b : a * b;
+			for (int i = 0; i < answer; i++) Run("tap AnswerButton");
+			Run("wait 5");
+			Assert.Contains("[analytics] ParentsComponentOpen", Log);
+		}
+
 		/// <summary>Builds a scene in code as the host does (Awake after the whole scene is built) and loads it.</summary>
 		static void Load(System.Action build)
 		{
