@@ -53,7 +53,7 @@ namespace Tests
 			Assert.True(File.Exists(video));
 			Assert.Equal(1, PlayerPrefs.GetInt("VideoDLC0IsDownloaded"));
 			Assert.Equal("Cartoons", PlayerPrefs.GetString("VideoDLC0HeaderTxt"));
-			Assert.Contains("Darkener frame 19", Run("screen"));
+			Assert.Contains("Darkener/golight frame 19", Run("screen"));
 
 			Run("tap VideoItem(Clone)", "wait 0.4");
 			Assert.Equal(2, Log.Split("[movie] played").Length - 1);

@@ -41,7 +41,7 @@ namespace Tests
 			StartTitle();
 			Assert.Contains("ButtonAndLogo/exit", Run("tap StartButton", "wait 0.3", "screen"));
 			Run("wait 2");
-			Assert.Contains("Sc_010_MakeTrain", Log.Substring(Log.IndexOf("Pressed start")));
+			Assert.Contains("[scene] loaded Sc_010_MakeTrain", Log);
 		}
 
 		[Fact]
@@ -49,7 +49,7 @@ namespace Tests
 		{
 			StartTitle();
 			string screen = Run("tap TvButton", "wait 1", "screen");
-			Assert.Contains("CinemaScene", Log.Substring(Log.IndexOf("Pressed TV")));
+			Assert.Contains("[scene] loaded CinemaScene", Log);
 			Assert.Contains("BackButton", screen);
 			screen = Run("tap BackButton", "wait 6", "screen");
 			Assert.Equal("Sc_000_Splash", Main.main.CurrentSceneName);
