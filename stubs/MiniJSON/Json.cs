@@ -1,15 +1,10 @@
 /*
- * Stands in for the namespace form of MiniJSON (MiniJSON.Json). Parsing and writing are handed on to
- * System.Text.Json. Deserialize gives Dictionary<string,object> for objects, List<object> for arrays,
+ * Stands in for the namespace form of MiniJSON (MiniJSON.Json). Parsing is handed on to
+ * System.Text.Json. Deserialize (the one member the game calls) gives Dictionary<string,object> for objects, List<object> for arrays,
  * string, long for integers, double for other numbers, bool and null; null for invalid text.
  */
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
-using System.Text;
-using System.Text.Encodings.Web;
 using System.Text.Json;
 
 namespace MiniJSON
@@ -26,15 +21,6 @@ namespace MiniJSON
 			}
 			catch (JsonException) {
 				return null;
-			}
-		}
-
-		public static string Serialize(object obj)
-		{
-			using (MemoryStream stream = new MemoryStream()) {
-				using (Utf8JsonWriter writer = new Utf8JsonWriter(stream, new JsonWriterOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }))
-					Write(writer, obj);
-				return Encoding.UTF8.GetString(stream.ToArray());
 			}
 		}
 
@@ -65,39 +51,6 @@ namespace MiniJSON
 				return false;
 			default:
 				return null;
-			}
-		}
-
-		static void Write(Utf8JsonWriter writer, object value)
-		{
-			if (value == null) {
-				writer.WriteNullValue();
-			} else if (value is string) {
-				writer.WriteStringValue((string)value);
-			} else if (value is bool) {
-				writer.WriteBooleanValue((bool)value);
-			} else if (value is IDictionary) {
-				writer.WriteStartObject();
-				foreach (DictionaryEntry e in (IDictionary)value) {
-					writer.WritePropertyName(e.Key.ToString());
-					Write(writer, e.Value);
-				}
-				writer.WriteEndObject();
-			} else if (value is IEnumerable) {
-				writer.WriteStartArray();
-				foreach (object item in (IEnumerable)value)
-					Write(writer, item);
-				writer.WriteEndArray();
-			} else if (value is char) {
-				writer.WriteStringValue(value.ToString());
-			} else if (value is float || value is double || value is decimal) {
-				writer.WriteNumberValue(Convert.ToDouble(value, CultureInfo.InvariantCulture));
-			} else if (value is sbyte || value is byte || value is short || value is ushort || value is int || value is uint || value is long) {
-				writer.WriteNumberValue(Convert.ToInt64(value, CultureInfo.InvariantCulture));
-			} else if (value is ulong) {
-				writer.WriteNumberValue((ulong)value);
-			} else {
-				writer.WriteStringValue(value.ToString());
 			}
 		}
 	}
