@@ -5,9 +5,9 @@
  * plays its "ticket" range once and shows its close-up arm for the punch. While dragable, a touch
  * drags it: let go over a free seat of a passenger wagon it takes that seat and hides; one taken
  * out of the train (onPerronAllow) may also be put down on the platform between the scene's
- * perronLeft and perronRight, whose highlight it shows during the drag; anywhere else it goes back
- * to where the drag began. Clip ranges: "walk" and "idle" (looped), "ticket" (once); the scene
- * itself plays "done".
+ * perronLeft and perronRight, whose highlight it shows during the drag; anywhere else (over a taken
+ * seat too) it goes back to where the drag began. Clip ranges: "walk" and "idle" (looped),
+ * "ticket" (once); the scene itself plays "done".
  */
 using UnityEngine;
 
@@ -190,7 +190,7 @@ public class Passenger : MonoBehaviour
 		if(_state != PassengerState.dragable)
 			return;
 		
-		// the nearest free seat under the finger, seen on each seat's own plane
+		// the nearest seat under the finger, seen on each seat's own plane; a taken one keeps it out
 		TrainWagon seatWagon = null;
 		int seat = -1;
 		float best = seatDistance;
@@ -201,9 +201,6 @@ public class Passenger : MonoBehaviour
 			
 			for(int i = 0; i < tw.passengers.Length && i < tw.passengerClips.Length; i++)
 			{
-				if(tw.passengers[i] != -1)
-					continue;
-				
 				Vector3 seatPos = tw.passengerClips[i].transform.position;
 				Vector3 dif = touchable.GetPositionOnTargetPlane(seatPos) - seatPos;
 				dif.z = 0;
@@ -216,7 +213,7 @@ public class Passenger : MonoBehaviour
 			}
 		}
 		
-		if(seatWagon != null)
+		if(seatWagon != null && seatWagon.passengers[seat] == -1)
 		{
 			seatWagon.SetPassengerVisible(seat, inTrainTargetFrame, true);
 			state = PassengerState.intrain;
