@@ -56,9 +56,9 @@ namespace Tests
 		[Fact]
 		public void EveryoneBoardsThenTheTrainDrivesOn()
 		{
-			StartRound(1);
+			StartRound(2);
 			List<Passenger> line = Line();
-			Assert.Equal(3, line.Count);
+			Assert.Equal(2, line.Count);
 			foreach (Passenger p in line)
 			{
 				Assert.Equal(scene.passLine.position.x, p.transform.position.x, 1);

@@ -2,7 +2,7 @@
 // passengers, the ticket man, the platform highlight and ends, the location clips, the stop light), the ticket-punch
 // close-up (puncher arm and top, one close-up arm per passenger), the camera positions, the hints and the sound handler.
 // The train (`TrainAndCarriages`) and the drive panel (`DriveControls`) are loaded additively by the scene script.
-// Layout: the train parks on its track at y 60 (the locomotive at x 520), the platform runs at y -250 in front of it;
+// Layout: the train parks on its track at y 120 (the locomotive at x 520), the platform runs at y -200 in front of it;
 // the ticket punch is a close-up away from the station, at y 2000.
 using GartaTec;
 using UnityEngine;
@@ -11,35 +11,35 @@ namespace Host.Scenes
 {
 	static class PassengersScene
 	{
-		/// <summary>Passengers on the roster, one per look of a wagon's passenger clip (inTrainTargetFrame 0 to n-1).</summary>
-		public const int RosterSize = 8;
-		const float PlatformY = -250, PlatformZ = -100, TrackY = 60;
+		/// <summary>Passengers on the roster, one per look of a wagon's passenger clip (inTrainTargetFrame 0 to 5, the looks the scene seats at random).</summary>
+		public const int RosterSize = 6;
+		const float PlatformY = -200, PlatformZ = -100, TrackY = 120;
 
 		[Scene("Sc_040_Passengers")]
 		static void Build()
 		{
 			GameObject root = Kit.Obj("Sc_040_Passengers");
-			Kit.Cam("Main Camera", null, 150, 0, -1000, 384);
+			Kit.Cam("Main Camera", null, 100, 0, -1000, 384);
 			Kit.Obj("TouchManager", root.transform).AddComponent<TouchManager>();
 
 			var camMan = Kit.Obj("CameraPositions", root.transform).AddComponent<CameraPositionManager>();
-			Kit.Obj("station", camMan.transform, 150, 0, -1000).AddComponent<CameraPosition>();
-			Kit.Obj("stationB", camMan.transform, 330, 0, -1000).AddComponent<CameraPosition>();
+			Kit.Obj("station", camMan.transform, 100, 0, -1000).AddComponent<CameraPosition>();
+			Kit.Obj("stationB", camMan.transform, 280, 0, -1000).AddComponent<CameraPosition>();
 			Kit.Obj("ticketpunch", camMan.transform, 0, 2000, -1000).AddComponent<CameraPosition>();
 
 			Transform platform = Kit.Obj("platform", root.transform).transform;
 			GameObject trainRefPos = Kit.Obj("trainRefPos", platform, -1100, TrackY, 0);
-			FlashMovieClip building = Kit.Clip("stationBuilding", platform, 150, 250, 50, "variant0:1", "variant1:1", "variant2:1");
-			FlashMovieClip sign = Kit.Clip("stationSign", platform, -250, 100, 40, "variant0:1", "variant1:1", "variant2:1");
-			FlashMovieClip stoplight = Kit.Clip("stoplight", platform, 620, 150, 40, "red:1", "green:1");
+			FlashMovieClip building = Kit.Clip("stationBuilding", platform, 100, 300, 50, "variant0:1", "variant1:1", "variant2:1");
+			FlashMovieClip sign = Kit.Clip("stationSign", platform, -250, -60, 40, "variant0:1", "variant1:1", "variant2:1");
+			FlashMovieClip stoplight = Kit.Clip("stoplight", platform, 560, 280, 40, "red:1", "green:1");
 
 			GameObject passLine = Kit.Obj("passLine", platform, 200, PlatformY, PlatformZ);
 			GameObject passLineSpawn = Kit.Obj("passLineSpawn", platform, -700, PlatformY, PlatformZ);
 			GameObject ticketManPositioner = Kit.Obj("ticketManPositioner", platform, 330, PlatformY + 20, PlatformZ + 10);
 			FlashMovieClip ticketMan = Kit.Clip("ticketMan", ticketManPositioner.transform, 0, 0, "idle:4", "ready:4", "cut:6");
 			GameObject perronLeft = Kit.Obj("perronLeft", platform, -350, PlatformY, PlatformZ);
-			GameObject perronRight = Kit.Obj("perronRight", platform, 650, PlatformY, PlatformZ);
-			FlashMovieClip perronHilite = Kit.Clip("perronHilite", platform, 150, PlatformY - 60, PlatformZ + 20, "variant0:1", "variant1:1", "variant2:1");
+			GameObject perronRight = Kit.Obj("perronRight", platform, 550, PlatformY, PlatformZ);
+			FlashMovieClip perronHilite = Kit.Clip("perronHilite", platform, 100, PlatformY - 60, PlatformZ + 20, "variant0:1", "variant1:1", "variant2:1");
 
 			Transform punch = Kit.Obj("ticketpunchCloseup", root.transform, 0, 2000, 0).transform;
 			FlashMovieClip puncherArm = Kit.Clip("puncherArm", punch, 150, -50, "introAni:6", "punchIdle:4", "punch:6");

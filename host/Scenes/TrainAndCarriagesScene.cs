@@ -94,7 +94,8 @@ namespace Host.Scenes
 			for (int i = 0; i < 4; i++)
 			{
 				FlashMovieClip seat = Kit.Clip("Seat" + i, seats.Clip.transform, -144 + i * 96, 0, "passenger:6");
-				if (seatColliders) Kit.Touch<Touchable>(seat.gameObject, 80, 100);
+				// Over the wagon, whose collider lies at the same depth.
+				if (seatColliders) Kit.Touch<Touchable>(seat.gameObject, 80, 100).priority = 1;
 				else seat.gameObject.AddComponent<Touchable>();
 				seat.gameObject.SetActive(false);
 				wagon.passengerClips[i] = seat;
