@@ -50,6 +50,7 @@ namespace Tests
 			Run("tap " + p.name, "wait 1");
 			Assert.Equal(GameObject.Find("ticketpunch").transform.position, Camera.main.transform.position);
 			Run("tap puncherArmTop", "wait 1.5");
+			Assert.Contains(Camera.main.transform.position, new[] { GameObject.Find("station").transform.position, GameObject.Find("stationB").transform.position });
 			Assert.Equal(Passenger.PassengerState.dragable, p.state);
 		}
 
@@ -69,8 +70,7 @@ namespace Tests
 				Assert.Equal(p.inTrainTargetFrame, (int)seat.Key.passengerClips[seat.Value].curFrame);
 				Assert.False(p.gameObject.activeSelf);
 			}
-			Assert.Equal("green", scene.stoplight.getAnimationSequence(1).name);
-			Assert.Equal(1, (int)scene.stoplight.curFrame);
+			Assert.Equal(scene.stoplight.getAnimationSequence("green").startframe, (int)scene.stoplight.curFrame);
 			Assert.True(DriveControls.instance.IsVisible);
 			Vector3 handle = DriveControls.instance.speedHandle.transform.position;
 			Run("drag " + At(handle) + " " + At(handle + new Vector3(600, 0, 0)) + " 1", "wait 6");
