@@ -12,7 +12,7 @@ namespace Host.Scenes
 	static class CargoCraneScene
 	{
 		/// <summary>The cargo choices of a crate and of a big cargo (as many as the wagons' own cargo clips have).</summary>
-		public const int Choices = 4;
+		const int Choices = 4;
 
 		[Scene("Sc_020_CargoCrane")]
 		static void Build()
@@ -45,7 +45,7 @@ namespace Host.Scenes
 		}
 
 		/// <summary>A touchable with its collider, ahead of the train's own touchables.</summary>
-		public static Touchable Button(string name, Transform parent, float x, float y, float width, float height)
+		static Touchable Button(string name, Transform parent, float x, float y, float width, float height)
 		{
 			var b = Kit.Touch<Touchable>(Kit.Obj(name, parent, x, y, -30), width, height);
 			b.priority = 1;
