@@ -42,10 +42,10 @@ namespace PromoServer
 				port = ((IPEndPoint)probe.LocalEndpoint).Port;
 				probe.Stop();
 			}
-			listener = new HttpListener();
-			listener.Prefixes.Add("http://*:" + port + "/");
-			listener.Start();
-			thread = new Thread(Run);
+			HttpListener l = listener = new HttpListener();
+			l.Prefixes.Add("http://*:" + port + "/");
+			l.Start();
+			thread = new Thread(() => Run(l));
 			thread.IsBackground = true;
 			thread.Start();
 		}
@@ -64,9 +64,8 @@ namespace PromoServer
 			Stop();
 		}
 
-		void Run()
+		void Run(HttpListener l)
 		{
-			HttpListener l = listener;
 			while (true) {
 				HttpListenerContext context;
 				try {
