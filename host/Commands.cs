@@ -22,11 +22,11 @@ namespace Host
 				switch (a[0])
 				{
 					case "wait": Engine.Run(F(a[1])); break;
-					case "tap": Tap(Target(a, 1, out _)); break;
+					case "tap": Tap(Press(Target(a, 1, out _))); break;
 					case "down":
 					{
 						int next;
-						Vector2 p = Target(a, 1, out next);
+						Vector2 p = Press(Target(a, 1, out next));
 						Input.FingerDown(a.Length > next ? int.Parse(a[next]) : 0, p);
 						Engine.Frame();
 						break;
@@ -42,7 +42,7 @@ namespace Host
 					case "drag":
 					{
 						int next;
-						Vector2 from = Target(a, 1, out next);
+						Vector2 from = Press(Target(a, 1, out next));
 						Vector2 to = Target(a, next, out next);
 						Drag(from, to, a.Length > next ? F(a[next]) : 0.5f);
 						break;
@@ -96,6 +96,14 @@ namespace Host
 			GameObject go = GameObject.Find(a[i]);
 			if (go == null) throw new ArgumentException("no active object named " + a[i]);
 			return ScreenPointOf(go);
+		}
+
+		/// <summary>A finger can only land on the screen.</summary>
+		static Vector2 Press(Vector2 p)
+		{
+			if (p.x < 0 || p.y < 0 || p.x > Screen.width || p.y > Screen.height)
+				throw new ArgumentException(string.Format(Inv, "the point {0:0} {1:0} is off the screen", p.x, p.y));
+			return p;
 		}
 
 		/// <summary>The screen point of an object's collider (else its position), seen through the camera that touches it.</summary>

@@ -48,7 +48,7 @@ namespace Tests
 			Assert.True(Wagon(2).bigCargo.visible);
 			Assert.True(DriveControls.instance.IsVisible);
 
-			Run("drag SpeedHandle SpeedMax");
+			Run("wait 1.5", "drag SpeedHandle SpeedMax");
 			Until(() => Log.Contains("[scene] loaded Sc_030_TipperCrane"));
 			// This train has no tipper: the tipper scene lets it go at once.
 			Until(() => GameObject.Find("TipperCrane/StopLight") != null && Frame("TipperCrane/StopLight") == 1);
@@ -88,7 +88,7 @@ namespace Tests
 				Assert.Equal(wagon.cargoTipper.getAnimationSequence("Fill_anim02").endFrame, (int)wagon.cargoTipper.curFrame);
 			}
 			Until(() => Frame("TipperCrane/StopLight") == 1 && DriveControls.instance.IsVisible);
-			Run("drag SpeedHandle SpeedMax");
+			Run("wait 1.5", "drag SpeedHandle SpeedMax");
 			Until(() => Log.Contains("Sc_040_Passengers"));
 		}
 	}

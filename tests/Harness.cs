@@ -38,6 +38,7 @@ namespace Tests
 		{
 			var out_ = new StringWriter();
 			foreach (string c in commands) Commands.Execute(c, out_);
+			Assert.DoesNotContain("bad command", out_.ToString());
 			return out_.ToString();
 		}
 
