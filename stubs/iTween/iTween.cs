@@ -1,5 +1,5 @@
 // Stands in for iTween (the tweening library): MoveTo, RotateTo and ScaleTo with the keys the game passes
-// ("position", "rotation", "scale", "time", "delay", "easetype", "islocal"). Each call adds an iTween
+// ("position", "rotation", "scale" (Vector3s), "time", "delay", "easetype", "islocal"). Each call adds an iTween
 // component to the target, which waits out its delay, eases the value over its time in Update and then
 // removes itself; so GetComponent<iTween>() tells whether a tween is still on the object. When a tween
 // starts, a running tween of the same kind (move, rotate, scale) on the object is stopped, or, if it
@@ -12,7 +12,6 @@ public class iTween : MonoBehaviour
 {
 	public enum EaseType
 	{
-		easeInQuad,
 		easeOutQuad,
 		easeInOutQuad,
 		easeInCubic,
@@ -20,7 +19,6 @@ public class iTween : MonoBehaviour
 		easeInOutCubic,
 		easeInOutSine,
 		easeOutExpo,
-		linear,
 	}
 
 	string type;
@@ -53,43 +51,30 @@ public class iTween : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Moves to "position" (a Vector3, or a Transform's world position), in world space unless
-	/// "islocal" is true.
+	/// Moves to "position", in world space unless "islocal" is true.
 	/// </summary>
 
 	public static void MoveTo (GameObject target, Hashtable args)
 	{
-		Vector3 pos = Vector3.zero;
-		object v = args["position"];
-		if (v is Transform) pos = ((Transform)v).position;
-		else if (v is Vector3) pos = (Vector3)v;
-		Launch(target, args, "move", pos);
+		Launch(target, args, "move", (Vector3)args["position"]);
 	}
 
 	/// <summary>
-	/// Rotates to the euler angles "rotation" (a Vector3, or a Transform's), by the shortest way.
+	/// Rotates to the euler angles "rotation", by the shortest way.
 	/// </summary>
 
 	public static void RotateTo (GameObject target, Hashtable args)
 	{
-		Vector3 rot = Vector3.zero;
-		object v = args["rotation"];
-		if (v is Transform) rot = ((Transform)v).eulerAngles;
-		else if (v is Vector3) rot = (Vector3)v;
-		Launch(target, args, "rotate", rot);
+		Launch(target, args, "rotate", (Vector3)args["rotation"]);
 	}
 
 	/// <summary>
-	/// Scales the local scale to "scale" (a Vector3, or a Transform's local scale).
+	/// Scales the local scale to "scale".
 	/// </summary>
 
 	public static void ScaleTo (GameObject target, Hashtable args)
 	{
-		Vector3 scale = Vector3.one;
-		object v = args["scale"];
-		if (v is Transform) scale = ((Transform)v).localScale;
-		else if (v is Vector3) scale = (Vector3)v;
-		Launch(target, args, "scale", scale);
+		Launch(target, args, "scale", (Vector3)args["scale"]);
 	}
 
 	static void Launch (GameObject go, Hashtable args, string type, Vector3 target)
@@ -101,12 +86,7 @@ public class iTween : MonoBehaviour
 		if (args.Contains("time")) tween.time = Convert.ToSingle(args["time"]);
 		if (args.Contains("delay")) tween.delay = Convert.ToSingle(args["delay"]);
 		if (args.Contains("islocal")) tween.isLocal = (bool)args["islocal"];
-		if (args.Contains("easetype"))
-		{
-			object e = args["easetype"];
-			if (e is EaseType) tween.easeType = (EaseType)e;
-			else if (e is string) tween.easeType = (EaseType)Enum.Parse(typeof(EaseType), (string)e, true);
-		}
+		if (args.Contains("easetype")) tween.easeType = (EaseType)args["easetype"];
 	}
 
 	void Update ()
@@ -225,8 +205,6 @@ public class iTween : MonoBehaviour
 
 		switch (easeType)
 		{
-			case EaseType.easeInQuad:
-				return d * value * value + start;
 			case EaseType.easeOutQuad:
 				return -d * value * (value - 2f) + start;
 			case EaseType.easeInOutQuad:
@@ -246,10 +224,8 @@ public class iTween : MonoBehaviour
 				return d * 0.5f * (value * value * value + 2f) + start;
 			case EaseType.easeInOutSine:
 				return -d * 0.5f * (Mathf.Cos(Mathf.PI * value) - 1f) + start;
-			case EaseType.easeOutExpo:
+			default: // easeOutExpo
 				return d * (1f - (float)Math.Pow(2.0, -10.0 * value)) + start;
-			default:
-				return start + d * value;
 		}
 	}
 }

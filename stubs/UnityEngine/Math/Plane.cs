@@ -12,29 +12,6 @@ namespace UnityEngine
 			m_Distance = -Vector3.Dot(m_Normal, inPoint);
 		}
 
-		public Plane(Vector3 inNormal, float d)
-		{
-			m_Normal = Vector3.Normalize(inNormal);
-			m_Distance = d;
-		}
-
-		public Vector3 normal
-		{
-			get { return m_Normal; }
-			set { m_Normal = value; }
-		}
-
-		public float distance
-		{
-			get { return m_Distance; }
-			set { m_Distance = value; }
-		}
-
-		public float GetDistanceToPoint(Vector3 inPt)
-		{
-			return Vector3.Dot(m_Normal, inPt) + m_Distance;
-		}
-
 		// As Unity: parallel gives false and enter 0; a plane behind the ray gives false and a negative enter.
 		public bool Raycast(Ray ray, out float enter)
 		{

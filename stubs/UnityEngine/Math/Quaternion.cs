@@ -21,12 +21,7 @@ namespace UnityEngine
 		}
 
 		public static Quaternion identity { get { return new Quaternion(0f, 0f, 0f, 1f); } }
-
-		public Vector3 eulerAngles
-		{
-			get { return ToEuler(this); }
-			set { this = Euler(value); }
-		}
+		public Vector3 eulerAngles { get { return ToEuler(this); } }
 
 		public static Quaternion Euler(float x, float y, float z)
 		{
@@ -178,15 +173,6 @@ namespace UnityEngine
 			return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
 		}
 
-		public static float Angle(Quaternion a, Quaternion b)
-		{
-			float d = Mathf.Min(Mathf.Abs(Dot(a, b)), 1f);
-			// Rounding leaves the dot of equal rotations a little below 1; call those equal.
-			if (d > 0.999999f)
-				return 0f;
-			return (float)Math.Acos(d) * 2f * Mathf.Rad2Deg;
-		}
-
 		public static Quaternion Inverse(Quaternion rotation)
 		{
 			return new Quaternion(-rotation.x, -rotation.y, -rotation.z, rotation.w);
@@ -202,28 +188,6 @@ namespace UnityEngine
 				from.y + (to.y - from.y) * t,
 				from.z + (to.z - from.z) * t,
 				from.w + (to.w - from.w) * t));
-		}
-
-		public static Quaternion Slerp(Quaternion from, Quaternion to, float t)
-		{
-			t = Mathf.Clamp01(t);
-			float d = Dot(from, to);
-			if (d < 0f)
-			{
-				to = new Quaternion(-to.x, -to.y, -to.z, -to.w);
-				d = -d;
-			}
-			if (d > 0.9995f)
-				return Lerp(from, to, t);
-			double theta = Math.Acos(d);
-			double sin = Math.Sin(theta);
-			float a = (float)(Math.Sin((1.0 - t) * theta) / sin);
-			float b = (float)(Math.Sin(t * theta) / sin);
-			return Normalize(new Quaternion(
-				from.x * a + to.x * b,
-				from.y * a + to.y * b,
-				from.z * a + to.z * b,
-				from.w * a + to.w * b));
 		}
 
 		public static Quaternion operator *(Quaternion lhs, Quaternion rhs)
@@ -242,9 +206,6 @@ namespace UnityEngine
 			Vector3 t = Vector3.Cross(q, point) * 2f;
 			return point + t * rotation.w + Vector3.Cross(q, t);
 		}
-
-		public static bool operator ==(Quaternion lhs, Quaternion rhs) { return Dot(lhs, rhs) > 0.999999f; }
-		public static bool operator !=(Quaternion lhs, Quaternion rhs) { return !(lhs == rhs); }
 
 		public override bool Equals(object other)
 		{
