@@ -45,6 +45,7 @@ public class Main : MonoBehaviour
 	private AudioSource effectSource;
 	private string currentMusic = string.Empty;
 	private bool isLevelLoaded = false;
+	private IEnumerator sceneChange = null;
 	
 	public string CurrentSceneName
 	{
@@ -76,7 +77,7 @@ public class Main : MonoBehaviour
 		
 		// A scene that is already there loaded the loader itself (additively, so it is still the
 		// loaded level); otherwise the loader was started alone.
-		if(FindObjectOfType<SceneBase>() != null)
+		if(Application.loadedLevelName != "loader")
 			EnterScene(Application.loadedLevelName, true);
 		else
 			GotoScene(TITLE_SCENE, true);
@@ -112,7 +113,11 @@ public class Main : MonoBehaviour
 	
 	private void GotoScene(string sceneName, bool markAsVisited)
 	{
-		StartCoroutine(ChangeScene(sceneName, markAsVisited));
+		// A change still waiting for its level gives way to the newer one.
+		if(sceneChange != null)
+			StopCoroutine(sceneChange);
+		sceneChange = ChangeScene(sceneName, markAsVisited);
+		StartCoroutine(sceneChange);
 	}
 	
 	IEnumerator ChangeScene(string sceneName, bool markAsVisited)
