@@ -38,6 +38,77 @@ namespace Tests
 			return len;
 		}
 
+		static Vector3 Loco { get { return TrainManager.instance.loco.transform.position; } }
+
+		static FlashMovieClip Clip(string path) { return GameObject.Find(path).GetComponent<FlashMovieClip>(); }
+
+		[Fact]
+		public void TrainStandsAtTheTrackStartAndDrivesAlongItWithTheCamera()
+		{
+			Start("Sc_050_Drive");
+			Run("wait 2");
+			BezierSpline track = GameObject.Find("masterSpline").GetComponent<BezierSpline>();
+			Assert.Same(track, TrainManager.instance.driveSpline);
+			float start = Loco.x;
+			Assert.InRange(start - track.GetPoint(0).x, 0.015f * track.pathLength, 0.025f * track.pathLength);
+
+			Run("drag SpeedHandle SpeedMax", "wait 3");
+			Assert.True(Loco.x > start + 1000, "locomotive at " + Loco);
+			// each wagon on the track, a car's length behind the one before it
+			Vector3 ahead = Loco;
+			foreach (TrainWagon w in TrainManager.instance.wagons)
+			{
+				Vector3 p = w.transform.position;
+				Assert.InRange((ahead - p).magnitude, 400f, 421f);
+				Assert.Contains(Enumerable.Range(0, 20001), k => (track.GetPoint(k / 20000f) - p).magnitude < 3);
+				ahead = p;
+			}
+			Assert.InRange(Camera.main.transform.position.x - TrainManager.instance.GetTrainCenterPos().x, -200f, 200f);
+		}
+
+		[Fact]
+		public void BridgeIsBuiltByTapAndByDragThePumpClearsTheObstacleAndTheDriveEndsAtTheEndScene()
+		{
+			Start("Sc_050_Drive", 1); // the bridge comes first
+			var drive = Object.FindObjectOfType<Sc50Drive>();
+			Run("wait 2", "drag SpeedHandle SpeedMax", "wait 45");
+			Assert.InRange(Loco.x - drive.bridge.stopPosition.position.x, -3f, 3f);
+			Assert.False(DriveControls.instance.IsVisible);
+
+			Run("tap bridgePiece1(Clone)", "wait 2");
+			Assert.NotNull(GameObject.Find("bridge/bridgePiece1"));
+			// dropped elsewhere, a choice goes back to its place in the row; dropped on the gap, it is built in
+			GameObject choice = GameObject.Find("bridgePiece2(Clone)");
+			Vector3 home = choice.transform.position;
+			Run("drag bridgePiece2(Clone) 500 450", "wait 1");
+			Assert.True((choice.transform.position - home).magnitude < 1);
+			Assert.Null(GameObject.Find("bridge/bridgePiece2"));
+			Run("drag bridgePiece2(Clone) hilite2", "wait 2");
+			Assert.NotNull(GameObject.Find("bridge/bridgePiece2"));
+			// the third choice: the built piece and its overlay show it
+			GameObject third = Object.FindObjectsOfType<BridgeElement>().Where(b => b.name == "bridgePiece3(Clone)")
+				.OrderBy(b => b.transform.position.x).ElementAt(2).gameObject;
+			Vector2 at = Commands.ScreenPointOf(third);
+			Run("tap " + at.x + " " + at.y, "wait 2", "tap bridgePiece4(Clone)", "wait 3");
+			Assert.Equal(2, (int)Clip("bridge/bridgePiece3").curFrame);
+			Assert.Equal(2, (int)Clip("bridge/bridgePiece3/overlay").curFrame);
+			Assert.Equal("green", Clip("bridgeStopLight").currentFrameLabel);
+			Assert.True(DriveControls.instance.IsVisible);
+
+			Run("drag SpeedHandle SpeedMax", "wait 45");
+			Assert.True(Loco.x > drive.bridge.transform.position.x + drive.bridge.xmax);
+			Assert.InRange(Loco.x - drive.obstacle.stopPosition.position.x, -3f, 3f);
+			Run("tap pumpGas", "wait 0.5");
+			Assert.True(Clip("meterGas").isPlaying);
+			Run("wait 3");
+			Assert.Equal("green", Clip("obstacleStopLight").currentFrameLabel);
+			Assert.True(DriveControls.instance.IsVisible);
+
+			Run("drag SpeedHandle SpeedMax", "wait 30");
+			Assert.False(DriveControls.instance.IsVisible);
+			Assert.Contains("Sc_090_End", Log);
+		}
+
 		[Fact]
 		public void SplinePassesThroughItsPointsLeavingEachAlongItsRotation()
 		{
