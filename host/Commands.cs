@@ -22,11 +22,11 @@ namespace Host
 				switch (a[0])
 				{
 					case "wait": Engine.Run(F(a[1])); break;
-					case "tap": Tap(Target(a, 1, out _)); break;
+					case "tap": Tap(Press(Target(a, 1, out _))); break;
 					case "down":
 					{
 						int next;
-						Vector2 p = Target(a, 1, out next);
+						Vector2 p = Press(Target(a, 1, out next));
 						Input.FingerDown(a.Length > next ? int.Parse(a[next]) : 0, p);
 						Engine.Frame();
 						break;
@@ -42,7 +42,7 @@ namespace Host
 					case "drag":
 					{
 						int next;
-						Vector2 from = Target(a, 1, out next);
+						Vector2 from = Press(Target(a, 1, out next));
 						Vector2 to = Target(a, next, out next);
 						Drag(from, to, a.Length > next ? F(a[next]) : 0.5f);
 						break;
@@ -96,6 +96,14 @@ namespace Host
 			GameObject go = GameObject.Find(a[i]);
 			if (go == null) throw new ArgumentException("no active object named " + a[i]);
 			return ScreenPointOf(go);
+		}
+
+		/// <summary>A finger can only land on the screen.</summary>
+		static Vector2 Press(Vector2 p)
+		{
+			if (p.x < 0 || p.y < 0 || p.x > Screen.width || p.y > Screen.height)
+				throw new ArgumentException(string.Format(Inv, "the point {0:0} {1:0} is off the screen", p.x, p.y));
+			return p;
 		}
 
 		/// <summary>The screen point of an object's collider (else its position), seen through the camera that touches it.</summary>
@@ -180,7 +188,7 @@ namespace Host
 			if (clip != null && clip.myseq != null)
 			{
 				int frame = (int)clip.curFrame;
-				string range = clip.getSequenceNameAtFrame(frame);
+				string range = RangeAt(clip, frame);
 				lines.Add(string.Format(CultureInfo.InvariantCulture, "clip {0} {1}{2} frame {3}{4} {5}", path, clip.movieclipname,
 					string.IsNullOrEmpty(range) ? "" : "/" + range, frame, clip.isPlaying ? " playing" : "", At(go)));
 			}
@@ -216,6 +224,15 @@ namespace Host
 			if (cam == null) return false;
 			Vector3 s = cam.WorldToScreenPoint(w.transform.position);
 			return s.x >= 0f && s.x <= Screen.width && s.y >= 0f && s.y <= Screen.height;
+		}
+
+		/// <summary>The labelled range that holds the frame (empty before the first label).</summary>
+		static string RangeAt(FlashMovieClip clip, int frame)
+		{
+			FlashMovieClip.MovieClipAnimationSequence seq;
+			for (int i = 0; (seq = clip.getAnimationSequence(i)) != null; i++)
+				if (frame >= seq.startframe && frame <= seq.endFrame) return seq.name;
+			return "";
 		}
 
 		static string At(GameObject go)
