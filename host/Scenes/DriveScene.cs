@@ -18,6 +18,7 @@ namespace Host.Scenes
 		[Scene("Sc_050_Drive")]
 		static void Build()
 		{
+			// at the camera position `start`, over the train's centre
 			Camera cam = Kit.Cam("Main Camera", null, 660, 0, -1300, 0);
 			cam.fieldOfView = 60;
 			cam.farClipPlane = 3000;
@@ -40,10 +41,10 @@ namespace Host.Scenes
 
 			GameObject master = Kit.Obj("masterSpline");
 			master.AddComponent<BezierSpline>();
-			Kit.Set(track, "masterSpline", master.AddComponent<SplineBuild>());
-			Kit.Set(track, "trackSegments", pieces);
-			Kit.Set(track, "obstacleSegments", new[] { bridge, obstacle });
-			Kit.Set(track, "MGSegments", mg);
+			track.masterSpline = master.AddComponent<SplineBuild>();
+			track.trackSegments = pieces;
+			track.obstacleSegments = new[] { bridge, obstacle };
+			track.MGSegments = mg;
 
 			// where the train stands until the track is built
 			GameObject driveSpline = Kit.Obj("driveSpline");
@@ -54,7 +55,7 @@ namespace Host.Scenes
 
 			// the bridge: a gap of four pieces ahead of the stop, the row of choices above it
 			Transform b = bridge.transform;
-			Kit.Set(bridge, "stopPosition", Kit.Obj("stopPosition", b, 1100, TrackY).transform);
+			bridge.stopPosition = Kit.Obj("stopPosition", b, 1100, TrackY).transform;
 			string[] choiceFrames = { "choice1:1", "choice2:1", "choice3:1", "choice4:1" };
 			var bridgePieces = new BridgeElement[4];
 			var choices = new Transform[4];
@@ -77,7 +78,7 @@ namespace Host.Scenes
 			// the obstacle: a station where the locomotive fills up behind a boom; the foreground's frame 1 (locomotive types
 			// 1 and 2) holds the water pump, frame 2 the gas pump
 			Transform o = obstacle.transform;
-			Kit.Set(obstacle, "stopPosition", Kit.Obj("stopPosition", o, 1200, TrackY).transform);
+			obstacle.stopPosition = Kit.Obj("stopPosition", o, 1200, TrackY).transform;
 			var pumpWater = new Kit.Part("pumpWater", -250, 350, -20, new[] { "water" }, "start:5", "pumping:30", "back:5");
 			var pumpGas = new Kit.Part("pumpGas", 50, 350, -20, new[] { "gas" }, "start:5", "pumping:30", "back:5");
 			FlashMovieClip fg = Kit.ClipWithParts("obstacleFG", o, 1700, TrackY, 10, new[] { "none:1", "water:1", "gas:1" }, pumpWater, pumpGas);
