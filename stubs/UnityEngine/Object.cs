@@ -88,8 +88,8 @@ namespace UnityEngine
 			{
 				copy = CopyTree(original, map);
 				Transform ot = original.transform;
-				copy.transform.SetLocal(ot.localPosition, ot.localRotation, ot.localScale);
-				if (ot.parent != null) copy.transform.SetParentKeepLocal(ot.parent);
+				// As in Unity 4, the copy stands at the root, where the original stands in the world.
+				copy.transform.SetLocal(ot.position, ot.rotation, ot.localScale);
 				foreach (var pair in map)
 					if (pair.Key is Component && !(pair.Key is Transform))
 						CopyFields(pair.Key, pair.Value, map);
