@@ -70,7 +70,7 @@ namespace Tests
 		{
 			Start("teststart");
 			Run("wait 3");
-			Window(0, 1, true);
+			Window(-1, 1, true);
 			Run("tap GoToSubsceneButton", "wait 1");
 			Assert.Contains("[scene] loaded sleepanim", Log);
 			Unlock("SleepExitButton", 1);
@@ -91,7 +91,7 @@ namespace Tests
 			Run("pause", "wait 1", "resume", "wait 1");
 			Assert.DoesNotContain("sleepanim", Log);
 			Assert.Contains("ButtonAndLogo/idle", Run("screen"));
-			Window(0, 1, true);
+			Window(-1, 1, true);
 			Run("pause", "resume", "wait 1");
 			Assert.Equal("sleepanim", Application.loadedLevelName);
 		}
