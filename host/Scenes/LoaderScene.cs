@@ -30,7 +30,8 @@ namespace Host.Scenes
 
 			GameObject navObj = Kit.Obj("GlobalNavigation", root.transform);
 			var nav = navObj.AddComponent<GlobalNavigation>();
-			FlashMovieClip corner = Kit.Clip("SceneSelectButton", cam.transform, 0, 0, "idle:1", "click:3");
+			// GlobalNavigation rests the corner button at frame 1.
+			FlashMovieClip corner = Kit.Clip("SceneSelectButton", cam.transform, 0, 0, ":1", "idle:1", "click:3");
 			var cornerTouch = Kit.Touch<Touchable>(corner.gameObject, 80, 80);
 			cornerTouch.cameraSpace = cam;
 			cornerTouch.priority = 10;

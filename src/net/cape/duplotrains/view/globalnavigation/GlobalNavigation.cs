@@ -60,11 +60,11 @@ namespace net.cape.duplotrains.view.globalnavigation
             mcSceneSelect.addAnimationFinishCallback("exit", OnSceneSelectExitPlayed);
 
             // Touches on the corner button while the panel is already open are ignored, so "enter"
-            // cannot restart mid-use.
+            // cannot restart mid-use; so are touches while it is hidden (the title keeps its collider).
             mcSceneSelectButton.GetComponent<Touchable>().OnTouchDown +=
                 delegate(Touchable t)
                 {
-                    if (!isSceneSelectReadForInput)
+                    if (!isSceneSelectReadForInput && mcSceneSelectButton.visible)
                     {
                         mcSceneSelectButton.play("click", false, false);
 						mcSceneSelect.play("enter", false, false);
