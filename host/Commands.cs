@@ -43,7 +43,7 @@ namespace Host
 					{
 						int next;
 						Vector2 from = Press(Target(a, 1, out next));
-						Vector2 to = Target(a, next, out next);
+						Vector2 to = Press(Target(a, next, out next));
 						Drag(from, to, a.Length > next ? F(a[next]) : 0.5f);
 						break;
 					}

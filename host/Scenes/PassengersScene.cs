@@ -3,7 +3,8 @@
 // close-up (puncher arm and top, one close-up arm per passenger), the camera positions, the hints and the sound handler.
 // The train (`TrainAndCarriages`) and the drive panel (`DriveControls`) are loaded additively by the scene script.
 // Layout: the train parks on its track at y 120 (the locomotive at x 520), the platform runs at y -200 in front of it;
-// the ticket punch is a close-up away from the station, at y 2000.
+// the ticket punch is a close-up away from the station, at y 2000. The view takes in the whole train (a locomotive and
+// three wagons), as a passenger wagon may be any of them.
 using GartaTec;
 using UnityEngine;
 
@@ -19,12 +20,12 @@ namespace Host.Scenes
 		static void Build()
 		{
 			GameObject root = Kit.Obj("Sc_040_Passengers");
-			Kit.Cam("Main Camera", null, 100, 0, -1000, 384);
+			Kit.Cam("Main Camera", null, -110, 0, -1000, 640);
 			Kit.Obj("TouchManager", root.transform).AddComponent<TouchManager>();
 
 			var camMan = Kit.Obj("CameraPositions", root.transform).AddComponent<CameraPositionManager>();
-			Kit.Obj("station", camMan.transform, 100, 0, -1000).AddComponent<CameraPosition>();
-			Kit.Obj("stationB", camMan.transform, 280, 0, -1000).AddComponent<CameraPosition>();
+			Kit.Obj("station", camMan.transform, -110, 0, -1000).AddComponent<CameraPosition>();
+			Kit.Obj("stationB", camMan.transform, 70, 0, -1000).AddComponent<CameraPosition>();
 			Kit.Obj("ticketpunch", camMan.transform, 0, 2000, -1000).AddComponent<CameraPosition>();
 
 			Transform platform = Kit.Obj("platform", root.transform).transform;
@@ -34,7 +35,7 @@ namespace Host.Scenes
 			FlashMovieClip stoplight = Kit.Clip("stoplight", platform, 560, 280, 40, "red:1", "green:1");
 
 			GameObject passLine = Kit.Obj("passLine", platform, 200, PlatformY, PlatformZ);
-			GameObject passLineSpawn = Kit.Obj("passLineSpawn", platform, -700, PlatformY, PlatformZ);
+			GameObject passLineSpawn = Kit.Obj("passLineSpawn", platform, -1100, PlatformY, PlatformZ);
 			GameObject ticketManPositioner = Kit.Obj("ticketManPositioner", platform, 330, PlatformY + 20, PlatformZ + 10);
 			FlashMovieClip ticketMan = Kit.Clip("ticketMan", ticketManPositioner.transform, 0, 0, "idle:4", "ready:4", "cut:6");
 			GameObject perronLeft = Kit.Obj("perronLeft", platform, -350, PlatformY, PlatformZ);
@@ -50,7 +51,7 @@ namespace Host.Scenes
 			for (int i = 0; i < RosterSize; i++)
 			{
 				// All start off-screen at the spawn point: those already seated stay there, the queue starts from it.
-				FlashMovieClip clip = Kit.Clip("Passenger" + i, platform, -700, PlatformY, PlatformZ, "walk:4", "idle:2", "ticket:6", "done:4");
+				FlashMovieClip clip = Kit.Clip("Passenger" + i, platform, -1100, PlatformY, PlatformZ, "walk:4", "idle:2", "ticket:6", "done:4");
 				Kit.Touch<Touchable>(clip.gameObject, 100, 180);
 				var p = clip.gameObject.AddComponent<Passenger>();
 				p.inTrainTargetFrame = i;
