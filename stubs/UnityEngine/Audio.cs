@@ -17,18 +17,13 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public float volume = 1f;
-		public float pitch = 1f;
 		public bool loop;
-		public bool mute;
-		public bool playOnAwake = true;
 		public float maxDistance = 500f;
-		public float minDistance = 1f;
 		public AudioRolloffMode rolloffMode;
 		float playingUntil = -1f;
 		bool playingLoop;
 
 		public bool isPlaying { get { return playingLoop || Time.time < playingUntil; } }
-		public float time { get; set; }
 
 		public void Play()
 		{
@@ -37,25 +32,16 @@ namespace UnityEngine
 			playingLoop = loop;
 			playingUntil = Time.time + clip.length;
 		}
-		public void Play(ulong delay) { Play(); }
 		public void Stop() { playingLoop = false; playingUntil = -1f; }
-		public void Pause() { Stop(); }
 		public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
 		public void PlayOneShot(AudioClip c, float volumeScale)
 		{
 			if (c == null) return;
 			Console.WriteLine("[sound] " + c.name + " volume " + (volume * volumeScale).ToString("0.##"));
 		}
-		public static void PlayClipAtPoint(AudioClip c, Vector3 position) { PlayClipAtPoint(c, position, 1f); }
-		public static void PlayClipAtPoint(AudioClip c, Vector3 position, float volume)
-		{
-			if (c != null) Console.WriteLine("[sound] " + c.name + " volume " + volume.ToString("0.##"));
-		}
 	}
 
 	public class AudioListener : Behaviour
 	{
-		public static float volume = 1f;
-		public static bool pause;
 	}
 }

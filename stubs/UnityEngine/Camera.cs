@@ -15,7 +15,6 @@ namespace UnityEngine
 		public float depth;
 		public int cullingMask = -1;
 		public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
-		public Color backgroundColor = Color.black;
 
 		internal static void ResetStatics() { }
 
@@ -31,12 +30,10 @@ namespace UnityEngine
 		{
 			get { return FindObjectsOfType<Camera>().Where(c => c.enabled).OrderBy(c => c.depth).ToArray(); }
 		}
-		public static Camera current { get { return main; } }
 
 		public int pixelWidth { get { return Screen.width; } }
 		public int pixelHeight { get { return Screen.height; } }
 		public float aspect { get { return (float)Screen.width / Screen.height; } set { } }
-		public Rect pixelRect { get { return new Rect(0, 0, Screen.width, Screen.height); } }
 
 		float HalfHeightAt(float distance)
 		{
@@ -63,12 +60,5 @@ namespace UnityEngine
 			if (orthographic) return new Ray(near, transform.forward);
 			return new Ray(near, near - transform.position);
 		}
-		public Vector3 ViewportToWorldPoint(Vector3 v) { return ScreenToWorldPoint(new Vector3(v.x * pixelWidth, v.y * pixelHeight, v.z)); }
-		public Vector3 WorldToViewportPoint(Vector3 p)
-		{
-			Vector3 s = WorldToScreenPoint(p);
-			return new Vector3(s.x / pixelWidth, s.y / pixelHeight, s.z);
-		}
-		public Vector3 ScreenToViewportPoint(Vector3 p) { return new Vector3(p.x / pixelWidth, p.y / pixelHeight, p.z); }
 	}
 }

@@ -31,8 +31,6 @@ namespace UnityEngine
 			scenes[name] = build;
 			if (!levelNames.Contains(name)) levelNames.Add(name);
 		}
-		public static bool HasScene(string name) { return scenes.ContainsKey(name); }
-		public static IEnumerable<string> SceneNames { get { return levelNames; } }
 
 		/// <summary>Destroys everything and resets time, input and the static state of the stand-in (between tests).</summary>
 		public static void Reset()
@@ -367,7 +365,5 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		public bool isDone { get; internal set; }
-		public float progress { get { return isDone ? 1f : 0f; } }
-		public bool allowSceneActivation { get; set; }
 	}
 }

@@ -45,7 +45,6 @@ namespace UnityEngine
 			Finger f = fingers.FirstOrDefault(x => x.id == id && !x.ended);
 			if (f != null) f.ended = true;
 		}
-		public static bool IsFingerDown(int id) { return fingers.Any(x => x.id == id && !x.ended); }
 		public static void KeyPress(KeyCode key) { keysPressedNow.Add(key); }
 		public static void KeyRelease(KeyCode key) { keysReleasedNow.Add(key); }
 
@@ -86,14 +85,10 @@ namespace UnityEngine
 		// ---- Unity members ----
 		public static Touch[] touches { get { return (Touch[])current.Clone(); } }
 		public static int touchCount { get { return current.Length; } }
-		public static Touch GetTouch(int index) { return current[index]; }
-		public static bool multiTouchEnabled { get; set; }
 		public static Vector3 mousePosition { get { return mousePos; } }
 		public static bool GetMouseButton(int button) { return button == 0 && fingers.Any(f => f.id == 0 && !f.ended); }
 		public static bool GetMouseButtonDown(int button) { return button == 0 && mouseDown; }
 		public static bool GetMouseButtonUp(int button) { return button == 0 && mouseUp; }
 		public static bool GetKey(KeyCode key) { return keysHeld.Contains(key) || keysDown.Contains(key); }
-		public static bool GetKeyDown(KeyCode key) { return keysDown.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return keysUp.Contains(key); }
 	}
 }

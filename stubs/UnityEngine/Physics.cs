@@ -9,14 +9,12 @@ namespace UnityEngine
 		public Vector3 point { get; internal set; }
 		public float distance { get; internal set; }
 		public Collider collider { get; internal set; }
-		public Transform transform { get { return collider != null ? collider.transform : null; } }
 		public Vector3 normal { get; internal set; }
 	}
 
 	public class Collider : Component
 	{
 		bool enabledRaw = true;
-		public bool isTrigger;
 		public bool enabled { get { return enabledRaw; } set { enabledRaw = value; } }
 		public virtual bool Raycast(Ray ray, out RaycastHit hit, float distance) { hit = new RaycastHit(); return false; }
 		public virtual Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
@@ -79,21 +77,6 @@ namespace UnityEngine
 				if (c.Raycast(ray, out h, distance)) hits.Add(h);
 			}
 			return hits.OrderBy(h => h.distance).ToArray();
-		}
-		public static bool Raycast(Ray ray, out RaycastHit hit, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			RaycastHit[] all = RaycastAll(ray, distance, layerMask);
-			hit = all.Length > 0 ? all[0] : new RaycastHit();
-			return all.Length > 0;
-		}
-		public static bool Raycast(Ray ray, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			RaycastHit hit;
-			return Raycast(ray, out hit, distance, layerMask);
-		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			return Raycast(new Ray(origin, direction), out hit, distance, layerMask);
 		}
 	}
 }

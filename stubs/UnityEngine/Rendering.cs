@@ -5,8 +5,6 @@ using System;
 namespace UnityEngine
 {
 	public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7, DXT1 = 10, DXT5 = 12, PVRTC_RGB2 = 30, PVRTC_RGBA2 = 31, PVRTC_RGB4 = 32, PVRTC_RGBA4 = 33 }
-	public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
-	public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
 
 	public class Renderer : Component
 	{
@@ -27,21 +25,6 @@ namespace UnityEngine
 			}
 			set { sharedMaterial = value; ownMaterial = true; }
 		}
-		public Material[] sharedMaterials { get { return sharedMaterial == null ? new Material[0] : new[] { sharedMaterial }; } set { sharedMaterial = value.Length > 0 ? value[0] : null; } }
-		public bool isVisible { get { return enabledRaw && gameObject.activeInHierarchy; } }
-		public int sortingOrder { get; set; }
-		public Bounds bounds
-		{
-			get
-			{
-				MeshFilter mf = GetComponent<MeshFilter>();
-				if (mf == null || mf.sharedMesh == null) return new Bounds(transform.position, Vector3.zero);
-				Bounds b = mf.sharedMesh.bounds;
-				var w = new Bounds(transform.TransformPoint(b.min), Vector3.zero);
-				w.Encapsulate(transform.TransformPoint(b.max));
-				return w;
-			}
-		}
 	}
 	public class MeshRenderer : Renderer { }
 
@@ -59,16 +42,12 @@ namespace UnityEngine
 	{
 		public Vector3[] vertices = new Vector3[0];
 		public Vector2[] uv = new Vector2[0];
-		public Vector2[] uv2 = new Vector2[0];
 		public Vector3[] normals = new Vector3[0];
 		public int[] triangles = new int[0];
 		public Color32[] colors32 = new Color32[0];
-		public Color[] colors { get { return Array.ConvertAll(colors32, c => (Color)c); } set { colors32 = Array.ConvertAll(value, c => (Color32)c); } }
 		public Bounds bounds;
-		public int vertexCount { get { return vertices.Length; } }
 		public Mesh() { name = ""; }
 		public void Clear() { vertices = new Vector3[0]; uv = new Vector2[0]; triangles = new int[0]; colors32 = new Color32[0]; normals = new Vector3[0]; }
-		public void Clear(bool keepVertexLayout) { Clear(); }
 		public void RecalculateBounds()
 		{
 			if (vertices.Length == 0) { bounds = new Bounds(Vector3.zero, Vector3.zero); return; }
@@ -76,9 +55,6 @@ namespace UnityEngine
 			foreach (Vector3 v in vertices) b.Encapsulate(v);
 			bounds = b;
 		}
-		public void RecalculateNormals() { normals = new Vector3[vertices.Length]; }
-		public void MarkDynamic() { }
-		public void Optimize() { }
 	}
 
 	public class Shader : Object
@@ -102,17 +78,12 @@ namespace UnityEngine
 			renderQueue = source.renderQueue;
 		}
 		public void SetTexture(string propertyName, Texture texture) { if (propertyName == "_MainTex") mainTexture = texture; }
-		public Texture GetTexture(string propertyName) { return propertyName == "_MainTex" ? mainTexture : null; }
-		public void SetColor(string propertyName, Color c) { if (propertyName == "_Color") color = c; }
-		public void SetFloat(string propertyName, float value) { }
 	}
 
 	public class Texture : Object
 	{
 		public virtual int width { get; set; }
 		public virtual int height { get; set; }
-		public FilterMode filterMode { get; set; }
-		public TextureWrapMode wrapMode { get; set; }
 	}
 
 	public class Texture2D : Texture
@@ -137,7 +108,6 @@ namespace UnityEngine
 			return true;
 		}
 		public byte[] EncodeToPNG() { return data == null ? null : (byte[])data.Clone(); }
-		public void Apply() { }
 
 		// Reads the size from a PNG or JPEG header, as far as a stand-in needs to know that the bytes are an image.
 		internal static bool ImageSize(byte[] b, out int w, out int h)
@@ -173,14 +143,8 @@ namespace UnityEngine
 		public byte[] bytes { get { return content; } }
 	}
 
-	public enum TextAnchor { UpperLeft = 0, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-
 	public class TextMesh : Component
 	{
 		public string text = "";
-		public float characterSize = 1f;
-		public int fontSize;
-		public Color color = Color.white;
-		public TextAnchor anchor;
 	}
 }

@@ -40,24 +40,19 @@ namespace UnityEngine
 		}
 
 		public static void SetInt(string key, int value) { Set(key, "int", value.ToString()); }
-		public static void SetFloat(string key, float value) { Set(key, "float", value.ToString("R")); }
 		public static void SetString(string key, string value) { Set(key, "string", value); }
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue) { string v = Get(key, "int"); return v == null ? defaultValue : int.Parse(v); }
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
-		public static float GetFloat(string key, float defaultValue) { string v = Get(key, "float"); return v == null ? defaultValue : float.Parse(v); }
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string defaultValue) { return Get(key, "string") ?? defaultValue; }
 		public static bool HasKey(string key) { return Prefs.ContainsKey(key); }
 		public static void DeleteKey(string key) { if (Prefs.Remove(key)) Save(); }
-		public static void DeleteAll() { Prefs.Clear(); Save(); }
 		public static void Save() { File.WriteAllText(FilePath, JsonSerializer.Serialize(Prefs)); }
 	}
 
 	public static class Resources
 	{
 		static readonly Dictionary<string, Object> cache = new Dictionary<string, Object>();
-		static readonly string[] textExt = { ".txt", ".xml", ".json", ".bytes", ".csv", ".html" };
 		static readonly string[] imageExt = { ".png", ".jpg", ".jpeg" };
 		static readonly string[] audioExt = { ".wav", ".ogg", ".mp3" };
 
@@ -94,12 +89,6 @@ namespace UnityEngine
 			cache[path] = o;
 			return o;
 		}
-		public static Object Load(string path, Type type)
-		{
-			Object o = Load(path);
-			return o != null && type.IsInstanceOfType(o) ? o : null;
-		}
-		public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
 	}
 
 	public enum FullScreenMovieControlMode { Full = 0, Minimal = 1, CancelOnInput = 2, Hidden = 3 }
@@ -111,10 +100,5 @@ namespace UnityEngine
 		{
 			Console.WriteLine("[movie] played " + path);
 		}
-		public static void PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode)
-		{
-			PlayFullScreenMovie(path, bgColor, controlMode, FullScreenMovieScalingMode.AspectFit);
-		}
-		public static void Vibrate() { }
 	}
 }

@@ -30,7 +30,6 @@ namespace UnityEngine
 			get { return parentRef == null ? lr : parentRef.rotation * lr; }
 			set { lr = parentRef == null ? value : Quaternion.Inverse(parentRef.rotation) * value; }
 		}
-		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
 		public Vector3 lossyScale
 		{
 			get { return parentRef == null ? ls : Vector3.Scale(parentRef.lossyScale, ls); }
@@ -39,31 +38,17 @@ namespace UnityEngine
 		public Vector3 up { get { return rotation * Vector3.up; } }
 		public Vector3 forward { get { return rotation * Vector3.forward; } }
 
-		public Matrix4x4 localToWorldMatrix
-		{
-			get
-			{
-				Matrix4x4 m = Matrix4x4.TRS(lp, lr, ls);
-				return parentRef == null ? m : parentRef.localToWorldMatrix * m;
-			}
-		}
-		public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
-
 		public Vector3 TransformPoint(Vector3 p)
 		{
 			Vector3 v = lr * Vector3.Scale(ls, p) + lp;
 			return parentRef == null ? v : parentRef.TransformPoint(v);
 		}
-		public Vector3 TransformPoint(float x, float y, float z) { return TransformPoint(new Vector3(x, y, z)); }
 		public Vector3 InverseTransformPoint(Vector3 p)
 		{
 			if (parentRef != null) p = parentRef.InverseTransformPoint(p);
 			Vector3 v = Quaternion.Inverse(lr) * (p - lp);
 			return new Vector3(Div(v.x, ls.x), Div(v.y, ls.y), Div(v.z, ls.z));
 		}
-		public Vector3 InverseTransformPoint(float x, float y, float z) { return InverseTransformPoint(new Vector3(x, y, z)); }
-		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
 		static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
 
 		public Transform parent
@@ -71,7 +56,6 @@ namespace UnityEngine
 			get { return parentRef; }
 			set { SetParent(value, true); }
 		}
-		public void SetParent(Transform p) { SetParent(p, true); }
 		public void SetParent(Transform p, bool worldPositionStays)
 		{
 			if (p == parentRef) return;
@@ -114,10 +98,6 @@ namespace UnityEngine
 			return t;
 		}
 		public Transform FindChild(string name) { return Find(name); }
-		public bool IsChildOf(Transform p) { for (Transform t = this; t != null; t = t.parentRef) if (t == p) return true; return false; }
-		public void Translate(Vector3 d) { position += rotation * d; }
-		public void Rotate(Vector3 euler) { lr = lr * Quaternion.Euler(euler); }
-		public void LookAt(Vector3 target) { rotation = Quaternion.LookRotation(target - position); }
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 	}
 }

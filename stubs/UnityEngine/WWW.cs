@@ -85,17 +85,7 @@ namespace UnityEngine
 		public string error { get { return isDone ? Result.error : null; } }
 		public byte[] bytes { get { return isDone ? Result.body : new byte[0]; } }
 		public string text { get { return isDone ? Encoding.UTF8.GetString(Result.body) : ""; } }
-		public int size { get { return bytes.Length; } }
 		public Dictionary<string, string> responseHeaders { get { return isDone ? Result.headers : new Dictionary<string, string>(); } }
-		public Texture2D texture
-		{
-			get
-			{
-				var t = new Texture2D(2, 2);
-				LoadImageIntoTexture(t);
-				return t;
-			}
-		}
 		public void LoadImageIntoTexture(Texture2D tex)
 		{
 			if (tex != null && isDone && tex.LoadImage(Result.body)) tex.name = url.Substring(url.LastIndexOf('/') + 1);
