@@ -10,7 +10,6 @@ public class UIWidget : UIRect
 
 	public Color color
 	{
-		get { return mColor; }
 		set { mColor = value; }
 	}
 
@@ -22,13 +21,11 @@ public class UIWidget : UIRect
 
 	public int width
 	{
-		get { return mWidth; }
 		set { mWidth = value; }
 	}
 
 	public int height
 	{
-		get { return mHeight; }
 		set { mHeight = value; }
 	}
 

@@ -17,7 +17,7 @@ namespace UnityEngine
 
 		public static bool isPlaying { get { return true; } }
 		public static bool isEditor { get { return false; } }
-		public static int targetFrameRate { get; set; }
+		public static int targetFrameRate { set { } }
 		public static string loadedLevelName { get { return loadedLevelNameRaw; } }
 		public static bool isQuitting { get { return quitRequested; } }
 
@@ -62,7 +62,7 @@ namespace UnityEngine
 		public static float fixedTime { get { return time; } }
 		public static float realtimeSinceStartup { get { return unscaledTime; } }
 		public static int frameCount { get; private set; }
-		public static float timeScale { get { return scale; } set { scale = Mathf.Max(0f, value); } }
+		public static float timeScale { get { return scale; } }
 
 		internal static void Advance()
 		{

@@ -33,7 +33,7 @@ namespace UnityEngine
 
 		public int pixelWidth { get { return Screen.width; } }
 		public int pixelHeight { get { return Screen.height; } }
-		public float aspect { get { return (float)Screen.width / Screen.height; } set { } }
+		public float aspect { get { return (float)Screen.width / Screen.height; } }
 
 		float HalfHeightAt(float distance)
 		{

@@ -13,15 +13,12 @@ namespace UnityEngine
 	{
 		public int fingerId { get; internal set; }
 		public Vector2 position { get; internal set; }
-		public Vector2 deltaPosition { get; internal set; }
-		public float deltaTime { get; internal set; }
-		public int tapCount { get; internal set; }
 		public TouchPhase phase { get; internal set; }
 	}
 
 	public static class Input
 	{
-		class Finger { public int id; public Vector2 pos, last; public bool began, moved, ended; }
+		class Finger { public int id; public Vector2 pos, last; public bool began, ended; }
 		static readonly List<Finger> fingers = new List<Finger>();
 		static Touch[] current = new Touch[0];
 		static readonly HashSet<KeyCode> keysHeld = new HashSet<KeyCode>(), keysDown = new HashSet<KeyCode>(), keysUp = new HashSet<KeyCode>();
@@ -62,7 +59,7 @@ namespace UnityEngine
 			foreach (Finger f in fingers)
 			{
 				TouchPhase ph = f.ended ? TouchPhase.Ended : f.began ? TouchPhase.Began : f.pos != f.last ? TouchPhase.Moved : TouchPhase.Stationary;
-				list.Add(new Touch { fingerId = f.id, position = f.pos, deltaPosition = f.pos - f.last, deltaTime = Time.deltaTime, tapCount = 1, phase = ph });
+				list.Add(new Touch { fingerId = f.id, position = f.pos, phase = ph });
 				if (f.id == 0)
 				{
 					mousePos = new Vector3(f.pos.x, f.pos.y, 0f);

@@ -6,10 +6,8 @@ namespace UnityEngine
 {
 	public struct RaycastHit
 	{
-		public Vector3 point { get; internal set; }
 		public float distance { get; internal set; }
 		public Collider collider { get; internal set; }
-		public Vector3 normal { get; internal set; }
 	}
 
 	public class Collider : Component
@@ -50,7 +48,7 @@ namespace UnityEngine
 			Vector3 wp = transform.TransformPoint(o + d * t);
 			float dist = Vector3.Distance(ray.origin, wp);
 			if (dist > distance) return false;
-			hit = new RaycastHit { point = wp, distance = dist, collider = this, normal = -ray.direction };
+			hit = new RaycastHit { distance = dist, collider = this };
 			return true;
 		}
 		public override Bounds bounds

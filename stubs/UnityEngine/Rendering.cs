@@ -80,31 +80,19 @@ namespace UnityEngine
 		public void SetTexture(string propertyName, Texture texture) { if (propertyName == "_MainTex") mainTexture = texture; }
 	}
 
-	public class Texture : Object
-	{
-		public virtual int width { get; set; }
-		public virtual int height { get; set; }
-	}
+	public class Texture : Object { }
 
 	public class Texture2D : Texture
 	{
 		/// <summary>The encoded image (PNG or JPEG bytes) the texture was loaded from; a stand-in holds no pixels.</summary>
 		internal byte[] data;
-		public TextureFormat format { get; private set; }
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, false) { }
-		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
-		{
-			this.width = width;
-			this.height = height;
-			this.format = format;
-		}
+		public Texture2D(int width, int height, TextureFormat format, bool mipmap) { }
 		public bool LoadImage(byte[] bytes)
 		{
 			int w, h;
 			if (!ImageSize(bytes, out w, out h)) return false;
 			data = (byte[])bytes.Clone();
-			width = w;
-			height = h;
 			return true;
 		}
 		public byte[] EncodeToPNG() { return data == null ? null : (byte[])data.Clone(); }

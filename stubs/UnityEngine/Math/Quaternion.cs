@@ -37,11 +37,6 @@ namespace UnityEngine
 				(float)(cy * cx * cz + sy * sx * sz));
 		}
 
-		public static Quaternion Euler(Vector3 euler)
-		{
-			return Euler(euler.x, euler.y, euler.z);
-		}
-
 		public static Quaternion AngleAxis(float angle, Vector3 axis)
 		{
 			Vector3 n = axis.normalized;
