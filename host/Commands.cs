@@ -181,8 +181,8 @@ namespace Host
 			{
 				int frame = (int)clip.curFrame;
 				string range = RangeAt(clip, frame);
-				lines.Add(string.Format(CultureInfo.InvariantCulture, "clip {0} {1}{2} frame {3}{4} {5}", path, clip.movieclipname,
-					string.IsNullOrEmpty(range) ? "" : "/" + range, frame, clip.isPlaying ? " playing" : "", At(go)));
+				lines.Add(string.Format(CultureInfo.InvariantCulture, "clip {0} {1}{2} frame {3}{4} {5}{6}", path, clip.movieclipname,
+					string.IsNullOrEmpty(range) ? "" : "/" + range, frame, clip.isPlaying ? " playing" : "", At(go), Tint(go)));
 			}
 			var sleep = go.GetComponent<FenlatiaSleepanim>();
 			if (sleep != null) lines.Add("clip " + path + " FenlatiaSleepanim frame " + (int)sleep.curFrame);
@@ -216,6 +216,16 @@ namespace Host
 			if (cam == null) return false;
 			Vector3 s = cam.WorldToScreenPoint(w.transform.position);
 			return s.x >= 0f && s.x <= Screen.width && s.y >= 0f && s.y <= Screen.height;
+		}
+
+		/// <summary>" tint RRGGBB" when the object's own mesh draws its first sprite in a colour other than white (a light map tints
+		/// it), else empty.</summary>
+		static string Tint(GameObject go)
+		{
+			var filter = go.GetComponent<MeshFilter>();
+			if (filter == null || filter.sharedMesh == null || filter.sharedMesh.colors32.Length == 0) return "";
+			Color32 c = filter.sharedMesh.colors32[0];
+			return c.a == 0 || (c.r == 255 && c.g == 255 && c.b == 255) ? "" : string.Format(" tint {0:X2}{1:X2}{2:X2}", c.r, c.g, c.b);
 		}
 
 		/// <summary>The labelled range that holds the frame (empty before the first label).</summary>

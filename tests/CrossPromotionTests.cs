@@ -246,7 +246,6 @@ namespace Tests
 			Assert.NotEqual(before, Localization.language);
 			string screen = Run("tap GoToSubsceneButton", "wait 1", "screen");
 			Assert.Contains("GoToTestsceneButton", screen);
-			Assert.DoesNotContain("For parents", screen);
 			screen = Run("tap GoToTestsceneButton", "wait 2", "screen");
 			Assert.Contains("\"For parents\"", screen);
 			Assert.Contains("LanguageSelection/Label \"" + Localization.language + "\"", screen);

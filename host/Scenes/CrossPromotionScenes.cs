@@ -3,7 +3,8 @@
 // button, the navigator with its six pages and tabs, the unlock screen, the popup and the quit window. The UI does not
 // hang under the camera, because the controller switches the camera object off in its Awake while the banners and pages
 // already run coroutines. Pages are hidden by alpha only, so every button of every page has its own place on the screen.
-// `teststart` and `testsubscene`: the module's own harness, each with a camera of its own and a button to the other scene.
+// `teststart` and `testsubscene`: the module's own harness, each with a camera of its own and a button to the other scene;
+// testsubscene shows the module again when it starts (so it is entered once teststart has initialized the module).
 using net.cape.crosspromotion;
 using net.cape.crosspromotion.view;
 using net.cape.crosspromotion.view.common;
@@ -302,6 +303,7 @@ namespace Host.Scenes
 		{
 			TestCamera();
 			var sub = Kit.Obj("TestSubScene").AddComponent<TestSubScene>();
+			Kit.Obj("StartCrossPromo").AddComponent<StartCrossPromo>();
 			Button("GoToTestsceneButton", null, -400, -330, 160, 60, sub.GoToTestscene);
 		}
 	}

@@ -1,5 +1,6 @@
 // The title scene `Sc_000_Splash`: Splash with the start button in its button-and-logo clip, the TV button in its holder, the
-// loading cover, the studio logo, the scene transition clip and the (never opened) quit dialog; its own camera and TouchManager.
+// loading cover, the studio logo, the scene transition clip and the (never opened) quit dialog; its own camera and TouchManager;
+// decor: a bird that plays when touched, smart layers that get the sound events, a lamp-lit station, the version number.
 using GartaTec;
 using net.cape.duplotrains.view;
 using UnityEngine;
@@ -43,6 +44,34 @@ namespace Host.Scenes
 			Kit.Set(splash, "_fenlatiaLogo", studioLogo);
 			Kit.Set(splash, "_tvButtonHolder", tvHolder);
 			Kit.Set(splash, "_tvButton", tv);
+
+			// Decor: a bird that flaps or hops when touched; its chirp goes to the smart layers, the static instance, since
+			// the bird's own manager has no sound handler. The smart layers make their managers from their layer source.
+			FlashMovieClip bird = Kit.Clip("Bird", root.transform, 300, 180, "idle:1", "flap:3", "sound_chirp:15", "hop:3", "sound_chirp:15");
+			Kit.Box(bird.gameObject, 120, 120);
+			bird.gameObject.AddComponent<ClickAnimation>().touchanimnames = new[] { "flap", "hop" };
+			GameObject layers = Kit.Obj("SmartLayers", root.transform);
+			var smart = layers.AddComponent<FlashSmartLayers>();
+			smart.isStaticInstance = true;
+			smart.layerSources = new[] { Kit.Layer("TitleDecor", "idle:1") };
+			var sounds = layers.AddComponent<FlashSoundEventHandler>();
+			sounds.clips = new[] { new AudioClip { name = "chirp" } };
+			sounds.clipEventNames = new[] { "chirp" };
+			sounds.clipVolume = new[] { 1f };
+
+			// A station lit warm by the street lamp beside it: the light map tints the sprites of the station's manager.
+			GameObject lamp = Kit.Clip("StreetLamp", root.transform, 420, -150, "idle:1").gameObject;
+			lamp.AddComponent<FlashLight>();
+			var lightMap = Kit.Obj("LightMap", root.transform).AddComponent<FlashLightDistributionMap>();
+			lightMap.tPointList.Add(new FlashLightDistributionMap.TPoint { trans = lamp.transform, color = new Color(1f, 0.8f, 0.4f, 1f),
+				type = FlashLightDistributionMap.PointType.range, range = 400 });
+			Kit.Clip("Station", root.transform, 300, -170, 5, "idle:1").mother.lightDistributionMap = lightMap;
+
+			// The version number, shown while five fingers touch the screen.
+			GameObject version = Kit.Obj("VersionNumber", root.transform, -440, -340, -20);
+			version.AddComponent<TextMesh>();
+			version.AddComponent<MeshRenderer>();
+			version.AddComponent<VersionNumberDisplay>();
 		}
 	}
 }
