@@ -77,6 +77,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AudienceCheersNowAndThenWhileIdle()
+		{
+			// About one start in 330 frames: a visit of the end station (some nine seconds) may see none, so a few are made.
+			const string playing = "clip Audience Audience/cheer frame \\d+ playing";
+			string screen = "";
+			for (int seed = 1; seed <= 8 && !Regex.IsMatch(screen, playing); seed++)
+			{
+				Start("Sc_090_End", seed);
+				for (int i = 0; i < 40 && !Regex.IsMatch(screen = Run("wait 0.2", "screen"), playing); i++) { }
+			}
+			Assert.Matches(playing, screen);
+			Assert.Contains("clip Audience Audience/cheer frame 23 at", Run("wait 1", "screen"));
+		}
+
+		[Fact]
 		public void SubsceneShowsTheModuleAgain()
 		{
 			Start("teststart");

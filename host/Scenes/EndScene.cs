@@ -1,6 +1,7 @@
 // The end station `Sc_090_End`: Sc90End with its main clip (the station, where the driver leaves the train: "idle",
 // "exitTrain", "exitTrain2"), the train's reference point, the camera positions "start", "highfive" and "endscene", and the
-// scene's TouchManager. The train rolls in from the left to stop with its locomotive just left of the platform.
+// scene's TouchManager, and the audience on the platform, which cheers now and then. The train rolls in from the left to stop
+// with its locomotive just left of the platform.
 using GartaTec;
 using net.cape.duplotrains.view;
 using UnityEngine;
@@ -26,6 +27,7 @@ namespace Host.Scenes
 
 			Transform trainRefPos = Kit.Obj("TrainRefPos", null, 0, -50, 0).transform;
 			FlashMovieClip mainAnim = Kit.Clip("MainAnim", null, 450, 100, 100, "idle:10", "exitTrain:20", "exitTrain2:30");
+			Kit.Clip("Audience", null, 750, 0, 120, "cheer:24").gameObject.AddComponent<AudienceIdle>();
 
 			GameObject sceneObj = Kit.Obj("Sc90End");
 			var scene = sceneObj.AddComponent<Sc90End>();
