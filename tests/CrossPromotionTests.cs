@@ -46,17 +46,6 @@ namespace Tests
 			return Run("wait 3", "screen");
 		}
 
-		/// <summary>Taps the button, then the gate's answer button `answer + off` times, and waits for the verdict.</summary>
-		void Unlock(string button, int off = 0)
-		{
-			Run("tap " + button, "wait 0.5");
-			string[] q = GameObject.Find("Question").GetComponent<UILabel>().text.Split(' ');
-			int a = int.Parse(q[0]), b = int.Parse(q[2]);
-			int answer = q[1] == "+" ? a + b : q[1] == "-" ? a - b : a * b;
-			for (int i = 0; i < answer + off; i++) Run("tap AnswerButton");
-			Run("wait 7");
-		}
-
 		public override void Dispose()
 		{
 			if (server != null) server.Stop();
