@@ -14,8 +14,6 @@ namespace Tests
 	{
 		public BedtimeTests()
 		{
-			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
-			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
 			Serve();
 		}
 

@@ -15,12 +15,6 @@ namespace Tests
 		readonly string hostMap = Environment.GetEnvironmentVariable("UNITY_HOST_MAP");
 		PromoServer.Server server;
 
-		public CrossPromotionTests()
-		{
-			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
-			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
-		}
-
 		/// <summary>Serves a copy of the sample documents with each pair (old, new) of texts replaced.</summary>
 		void ServeCopy(params string[] edits)
 		{

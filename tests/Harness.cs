@@ -21,6 +21,8 @@ namespace Tests
 		{
 			DataPath = Path.Combine(Path.GetTempPath(), "trains-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(DataPath);
+			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
+			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
 			Environment.SetEnvironmentVariable("UNITY_DATA_PATH", DataPath);
 			Environment.SetEnvironmentVariable("UNITY_OFFLINE", null);
 			Console.SetOut(log);

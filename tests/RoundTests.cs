@@ -18,7 +18,6 @@ namespace Tests
 		void StartTitle(int seed = 1)
 		{
 			Serve();
-			System.IO.Directory.CreateDirectory(System.IO.Path.Combine(DataPath, "crosspromotion"));
 			Start("loader", seed);
 		}
 

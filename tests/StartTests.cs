@@ -15,8 +15,6 @@ namespace Tests
 		/// <summary>Starts the program as with no option, the promotion server running, and waits for the title's intro.</summary>
 		string StartTitle()
 		{
-			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
-			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
 			Serve();
 			Start(Program.FirstScene);
 			return Run("wait 6", "screen");
