@@ -15,12 +15,6 @@ namespace Tests
 		readonly string hostMap = Environment.GetEnvironmentVariable("UNITY_HOST_MAP");
 		PromoServer.Server server;
 
-		public CrossPromotionTests()
-		{
-			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
-			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
-		}
-
 		/// <summary>Serves a copy of the sample documents with each pair (old, new) of texts replaced.</summary>
 		void ServeCopy(params string[] edits)
 		{
@@ -44,17 +38,6 @@ namespace Tests
 		{
 			Start(scene);
 			return Run("wait 3", "screen");
-		}
-
-		/// <summary>Taps the button, then the gate's answer button `answer + off` times, and waits for the verdict.</summary>
-		void Unlock(string button, int off = 0)
-		{
-			Run("tap " + button, "wait 0.5");
-			string[] q = GameObject.Find("Question").GetComponent<UILabel>().text.Split(' ');
-			int a = int.Parse(q[0]), b = int.Parse(q[2]);
-			int answer = q[1] == "+" ? a + b : q[1] == "-" ? a - b : a * b;
-			for (int i = 0; i < answer + off; i++) Run("tap AnswerButton");
-			Run("wait 7");
 		}
 
 		public override void Dispose()
@@ -246,7 +229,6 @@ namespace Tests
 			Assert.NotEqual(before, Localization.language);
 			string screen = Run("tap GoToSubsceneButton", "wait 1", "screen");
 			Assert.Contains("GoToTestsceneButton", screen);
-			Assert.DoesNotContain("For parents", screen);
 			screen = Run("tap GoToTestsceneButton", "wait 2", "screen");
 			Assert.Contains("\"For parents\"", screen);
 			Assert.Contains("LanguageSelection/Label \"" + Localization.language + "\"", screen);

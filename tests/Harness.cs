@@ -21,6 +21,8 @@ namespace Tests
 		{
 			DataPath = Path.Combine(Path.GetTempPath(), "trains-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(DataPath);
+			// The module's file store makes its folder once per process, as a fresh process does in a fresh data folder.
+			Directory.CreateDirectory(Path.Combine(DataPath, "crosspromotion"));
 			Environment.SetEnvironmentVariable("UNITY_DATA_PATH", DataPath);
 			Environment.SetEnvironmentVariable("UNITY_OFFLINE", null);
 			Console.SetOut(log);
@@ -40,6 +42,17 @@ namespace Tests
 			foreach (string c in commands) Commands.Execute(c, out_);
 			Assert.DoesNotContain("bad command", out_.ToString());
 			return out_.ToString();
+		}
+
+		/// <summary>Taps the button, then the gate's answer button `answer + off` times, and waits for the verdict.</summary>
+		protected void Unlock(string button, int off = 0)
+		{
+			Run("tap " + button, "wait 0.5");
+			string[] q = GameObject.Find("Question").GetComponent<UILabel>().text.Split(' ');
+			int a = int.Parse(q[0]), b = int.Parse(q[2]);
+			int answer = q[1] == "+" ? a + b : q[1] == "-" ? a - b : a * b;
+			for (int i = 0; i < answer + off; i++) Run("tap AnswerButton");
+			Run("wait 7");
 		}
 
 		protected string Log { get { return log.ToString(); } }
