@@ -36,23 +36,28 @@ namespace Host.Scenes
 			cornerTouch.cameraSpace = cam;
 			cornerTouch.priority = 10;
 
-			var ranges = new List<string> { "enter:5" };
-			foreach (string s in MenuScenes) ranges.Add(s + "_button:2");
+			// The panel's first frame is the closed menu; the scene buttons are its Flash children, drawn while it opens,
+			// stays open and closes.
+			var ranges = new List<string> { "enter:1", ":4" };
+			var open = new List<string> { "", "exit" };
+			foreach (string s in MenuScenes) { ranges.Add(s + "_button:2"); open.Add(s + "_button"); }
 			ranges.Add("exit:5");
-			FlashMovieClip panel = Kit.Clip("SceneSelect", cam.transform, 0, 0, 50, ranges.ToArray());
+			var parts = new Kit.Part[MenuScenes.Length];
+			for (int i = 0; i < MenuScenes.Length; i++)
+				parts[i] = new Kit.Part("btn" + MenuScenes[i], -375 + i * 150, 0, 0, open.ToArray(), "visited:1", "locked:1");
+			FlashMovieClip panel = Kit.ClipWithParts("SceneSelect", cam.transform, 0, 0, 50, ranges.ToArray(), parts);
 
 			var background = Kit.Touch<Touchable>(Kit.Obj("SceneSelectBackground", panel.transform, 0, 0, 10), 1024, 768);
 			background.cameraSpace = cam;
 			background.gameObject.SetActive(false);
 
 			var buttons = new List<Touchable>();
-			for (int i = 0; i < MenuScenes.Length; i++)
+			foreach (Kit.Part part in parts)
 			{
-				FlashMovieClip b = Kit.Clip("btn" + MenuScenes[i], panel.transform, -375 + i * 150, 0, "visited:1", "locked:1");
-				var bt = Kit.Touch<Touchable>(b.gameObject, 120, 120);
+				var bt = Kit.Touch<Touchable>(part.Clip.gameObject, 120, 120);
 				bt.cameraSpace = cam;
 				bt.priority = 5;
-				b.GetComponent<BoxCollider>().enabled = false;
+				part.Clip.GetComponent<BoxCollider>().enabled = false;
 				buttons.Add(bt);
 			}
 
