@@ -86,20 +86,45 @@ public class Main : MonoBehaviour
 	#region SCENES
 	/// <summary>
 	/// The next scene of the round; from the last one, or from a scene outside the round, the title.
+	/// A loading scene is passed over when the train carries no wagon it stops for.
 	/// </summary>
 	public void GotoNextScene()
 	{
 		int index = System.Array.IndexOf(SCENES, CurrentSceneName);
-		GotoScene(SCENES[(index + 1) % SCENES.Length], true);
+		do
+			index = (index + 1) % SCENES.Length;
+		while(!TrainHasWagonsFor(SCENES[index]));
+		GotoScene(SCENES[index], true);
+	}
+	
+	private static bool TrainHasWagonsFor(string sceneName)
+	{
+		TrainManager train = TrainManager.instance;
+		if(train == null)
+			return true;
+		switch(sceneName)
+		{
+		case "Sc_020_CargoCrane":
+			return train.HasWagonType(TrainWagon.EWagonType.crates) || train.HasWagonType(TrainWagon.EWagonType.simple);
+		case "Sc_030_TipperCrane":
+			return train.HasWagonType(TrainWagon.EWagonType.tipper);
+		case "Sc_040_Passengers":
+			return train.HasWagonType(TrainWagon.EWagonType.passengers);
+		default:
+			return true;
+		}
 	}
 	
 	/// <summary>
 	/// Goes to a scene out of the round's order. markAsVisited unlocks its button in the
 	/// scene-select menu; the menu and the bedtime return to the title pass false, as the menu only
-	/// offers scenes that are already unlocked and the title has no button.
+	/// offers scenes that are already unlocked and the title has no button. The drive panel goes
+	/// away first, as each scene hides it before it moves on.
 	/// </summary>
 	public void JumpToScene(string sceneName, bool markAsVisited)
 	{
+		if(DriveControls.instance != null)
+			DriveControls.instance.Hide();
 		GotoScene(sceneName, markAsVisited);
 	}
 	

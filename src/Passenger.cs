@@ -6,8 +6,8 @@
  * drags it: let go over a free seat of a passenger wagon it takes that seat and hides; one taken
  * out of the train (onPerronAllow) may also be put down on the platform between the scene's
  * perronLeft and perronRight, whose highlight it shows during the drag; anywhere else (over a taken
- * seat too) it goes back to where the drag began. Clip ranges: "walk" and "idle" (looped),
- * "ticket" (once); the scene itself plays "done".
+ * seat too) it goes back to where the drag began, which for one just taken out of a seat is that
+ * seat. Clip ranges: "walk" and "idle" (looped), "ticket" (once); the scene itself plays "done".
  */
 using UnityEngine;
 
@@ -215,9 +215,7 @@ public class Passenger : MonoBehaviour
 		
 		if(seatWagon != null && seatWagon.passengers[seat] == -1)
 		{
-			seatWagon.SetPassengerVisible(seat, inTrainTargetFrame, true);
-			state = PassengerState.intrain;
-			gameObject.SetActive(false);
+			TakeSeat(seatWagon, seat);
 			return;
 		}
 		
@@ -236,6 +234,29 @@ public class Passenger : MonoBehaviour
 			}
 		}
 		
+		// One taken out of the train began the drag at its seat, which the scene has cleared.
+		foreach(TrainWagon tw in TrainManager.instance.wagons)
+		{
+			if(tw.wagonType != TrainWagon.EWagonType.passengers)
+				continue;
+			
+			for(int i = 0; i < tw.passengers.Length && i < tw.passengerClips.Length; i++)
+			{
+				if(tw.passengers[i] == -1 && tw.passengerClips[i].transform.position == touchable.GetPreDragOrigin())
+				{
+					TakeSeat(tw, i);
+					return;
+				}
+			}
+		}
+		
 		touchable.ReturnToPreDragPosition();
+	}
+	
+	private void TakeSeat(TrainWagon wagon, int seat)
+	{
+		wagon.SetPassengerVisible(seat, inTrainTargetFrame, true);
+		state = PassengerState.intrain;
+		gameObject.SetActive(false);
 	}
 }

@@ -28,7 +28,7 @@ namespace Tests
 		static TrainWagon Wagon(int i) { return TrainManager.instance.wagons[i]; }
 
 		[Fact]
-		public void CraneLoadsEachSlotWithTheChosenCargoThenTheTrainDrivesOnToTheTipper()
+		public void CraneLoadsEachSlotWithTheChosenCargoThenTheTrainDrivesOnToTheDrive()
 		{
 			Start("Sc_020_CargoCrane");
 			UntilOffered();
@@ -49,9 +49,9 @@ namespace Tests
 			Assert.True(DriveControls.instance.IsVisible);
 
 			Run("wait 1.5", "drag SpeedHandle SpeedMax");
-			Until(() => Log.Contains("[scene] loaded Sc_030_TipperCrane"));
-			// This train has no tipper: the tipper scene lets it go at once.
-			Until(() => GameObject.Find("TipperCrane/StopLight") != null && Frame("TipperCrane/StopLight") == 1);
+			// This train has neither a tipper nor a passenger wagon: the round passes over those scenes.
+			Until(() => Log.Contains("[scene] loaded Sc_050_Drive"));
+			Assert.DoesNotContain("Sc_030_TipperCrane", Log);
 		}
 
 		[Fact]
@@ -72,7 +72,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void TipperFillsEachTipperWagonInTwoTapsThenTheTrainDrivesOnToThePassengers()
+		public void TipperFillsEachTipperWagonInTwoTapsThenTheTrainDrivesOnToTheDrive()
 		{
 			Start("Sc_030_TipperCrane");
 			Until(() => Log.Contains("[analytics] Tipper started"));
@@ -89,7 +89,8 @@ namespace Tests
 			}
 			Until(() => Frame("TipperCrane/StopLight") == 1 && DriveControls.instance.IsVisible);
 			Run("wait 1.5", "drag SpeedHandle SpeedMax");
-			Until(() => Log.Contains("Sc_040_Passengers"));
+			Until(() => Log.Contains("[scene] loaded Sc_050_Drive"));
+			Assert.DoesNotContain("Sc_040_Passengers", Log);
 		}
 	}
 }

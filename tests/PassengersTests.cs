@@ -129,5 +129,17 @@ namespace Tests
 			Assert.Equal(left.y, p.transform.position.y, 1);
 			Assert.Equal((left.x + right.x) / 2, p.transform.position.x, 1);
 		}
+
+		[Fact]
+		public void ASeatedPassengerLetGoAstrayTakesHisSeatAgain()
+		{
+			StartRound(2);
+			var from = Seat(false);
+			int look = from.Key.passengers[from.Value];
+			Run("drag " + At(from) + " 5 650", "wait 0.5");
+			Assert.Equal(look, from.Key.passengers[from.Value]);
+			Assert.Equal(look, (int)from.Key.passengerClips[from.Value].curFrame);
+			Assert.False(scene.passengers.First(x => x.inTrainTargetFrame == look).gameObject.activeSelf);
+		}
 	}
 }

@@ -69,6 +69,26 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheRoundPassesOverScenesTheTrainHasNoWagonFor()
+		{
+			Start("Sc_010_MakeTrain");
+			Run("wait 10", "tap SelectTipper", "wait 3", "tap SelectTipper", "wait 3", "tap SelectTipper", "wait 5", "drag SpeedHandle SpeedMax", "wait 10");
+			Assert.Equal("Sc_030_TipperCrane", Main.main.CurrentSceneName);
+			Assert.DoesNotContain("Sc_020_CargoCrane", Log);
+		}
+
+		[Fact]
+		public void TheBackButtonTakesTheDrivePanelAway()
+		{
+			Start("Sc_010_MakeTrain");
+			Run("wait 10", "tap SelectTipper", "wait 3", "tap SelectCrates", "wait 3", "tap SelectPassengers", "wait 5");
+			Assert.True(DriveControls.instance.IsVisible);
+			Run("tap BackButton", "wait 3");
+			Assert.Equal("Sc_000_Splash", Main.main.CurrentSceneName);
+			Assert.False(DriveControls.instance.IsVisible);
+		}
+
+		[Fact]
 		public void WholeRoundRunsFromTheTitleBackToTheTitleWithOneTrainKeepingItsLoad()
 		{
 			StartTitle(3);
