@@ -195,7 +195,7 @@ namespace Host
 			var sleep = go.GetComponent<FenlatiaSleepanim>();
 			if (sleep != null) lines.Add("clip " + path + " FenlatiaSleepanim frame " + (int)sleep.curFrame);
 			var label = go.GetComponent<UILabel>();
-			if (label != null && Drawn(label)) lines.Add("label " + path + " \"" + label.text + "\"");
+			if (label != null && Drawn(label)) lines.Add("label " + path + " \"" + label.text + "\"" + Colour(label.color));
 			var mesh = go.GetComponent<TextMesh>();
 			var r = go.GetComponent<Renderer>();
 			if (mesh != null && (r == null || r.enabled)) lines.Add("label " + path + " \"" + mesh.text + "\"");
@@ -234,6 +234,13 @@ namespace Host
 			if (filter == null || filter.sharedMesh == null || filter.sharedMesh.colors32.Length == 0) return "";
 			Color32 c = filter.sharedMesh.colors32[0];
 			return c.a == 0 || (c.r == 255 && c.g == 255 && c.b == 255) ? "" : string.Format(" tint {0:X2}{1:X2}{2:X2}", c.r, c.g, c.b);
+		}
+
+		/// <summary>" colour RRGGBB" for a label in a colour other than white, else empty.</summary>
+		static string Colour(Color c)
+		{
+			Color32 c32 = c;
+			return c32.r == 255 && c32.g == 255 && c32.b == 255 ? "" : string.Format(" colour {0:X2}{1:X2}{2:X2}", c32.r, c32.g, c32.b);
 		}
 
 		/// <summary>The labelled range that holds the frame (empty before the first label).</summary>

@@ -97,6 +97,23 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ProductsAndMoreTabsShowTheirItemsWhoseTileOpensTheLink()
+		{
+			ServeCopy("Train set", "Train set (served)");
+			Boot();
+			var tracked = new List<string>();
+			CrossPromotionController.Instance.OnCrossPromoTracking += (name, value) => tracked.Add(name + " " + value);
+			Unlock("ParentsButton");
+			Assert.Contains("ProductTile(Clone)/Headline \"Train set (served)\"", Run("tap btnProducts", "screen"));
+			Run("tap ProductTile(Clone)");
+			Assert.Contains("[url] opened http://promo.example/products/trainset.html", Log);
+			Assert.Equal("ParentsComponentProductsLinkActivation http://promo.example/products/trainset.html", tracked.Last());
+			Assert.Contains("MoreTile(Clone)/Text \"Print train pictures to colour.\"", Run("tap btnMore", "screen"));
+			Run("tap MoreTile(Clone)");
+			Assert.Contains("[url] opened http://promo.example/more/colouring.html", Log);
+		}
+
+		[Fact]
 		public void BedtimeButtonsStepTheHoursAndSwitchBedtimeInThePrefs()
 		{
 			ServeCopy();

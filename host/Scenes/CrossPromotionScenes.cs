@@ -136,6 +136,37 @@ namespace Host.Scenes
 			return go.AddComponent<T>();
 		}
 
+		/// <summary>A page that fills its document's entries into copies of its tile, in its own scroll view. A tile with store
+		/// buttons opens its link from them; one without opens it from its own click, bound to AppTile.openLink.</summary>
+		static AppsPage TilePage(string name, string tileName, Transform parent, BottomBanner bottom, bool storeButtons)
+		{
+			var page = Page<AppsPage>(name, parent);
+			var scroll = Kit.Obj("ScrollView", page.transform, 0, 150).AddComponent<UIScrollView>();
+			var tile = Widget<UIWidget>(tileName, scroll.transform, 0, 0, 700, 100).gameObject.AddComponent<AppTile>();
+			UITexture icon = Widget<UITexture>("Icon", tile.transform, -300, 0, 80, 80);
+			var iconLoader = icon.gameObject.AddComponent<ImageLoader>();
+			Kit.Set(iconLoader, "_textureIcon", icon);
+			Kit.Set(tile, "_title", Label("Headline", tile.transform, -100, 20));
+			Kit.Set(tile, "_body", Label("Text", tile.transform, -100, -20));
+			Kit.Set(tile, "_imageLoader", iconLoader);
+			if (storeButtons)
+			{
+				tile.btnPlayStore = Button("BtnPlayStore", tile.transform, 380, 0, 80, 60).gameObject;
+				tile.btnAmazonStore = Button("BtnAmazonStore", tile.transform, 380, 0, 80, 60).gameObject;
+				tile.btnSamsungStore = Button("BtnSamsungStore", tile.transform, 380, 0, 80, 60).gameObject;
+				tile.btnAppStore = Button("BtnAppStore", tile.transform, 380, 0, 80, 60).gameObject;
+			}
+			else
+			{
+				Kit.Box(tile.gameObject, 700, 100);
+				EventDelegate.Add(tile.gameObject.AddComponent<UIEventTrigger>().onClick, tile.openLink);
+			}
+			Kit.Set(page, "appTileOrig", tile.gameObject);
+			Kit.Set(page, "_bottomBanner", bottom);
+			Kit.Set(page, "_scrollView", scroll);
+			return page;
+		}
+
 		static CrossPromotionNavigator BuildNavigator(Transform ui, BottomBanner bottom)
 		{
 			GameObject go = Kit.Obj("CrossPromotionNavigator", ui);
@@ -144,22 +175,7 @@ namespace Host.Scenes
 			Kit.Set(nav, "_title", Label("Title", go.transform, 0, 340));
 			Kit.Set(nav, "btnClose", Button("BtnClose", go.transform, 460, 330, 60, 60));
 
-			var apps = Page<AppsPage>("AppsPage", go.transform);
-			var scroll = Kit.Obj("ScrollView", apps.transform, 0, 150).AddComponent<UIScrollView>();
-			var tile = Widget<UIWidget>("AppTile", scroll.transform, 0, 0, 700, 100).gameObject.AddComponent<AppTile>();
-			UITexture icon = Widget<UITexture>("Icon", tile.transform, -300, 0, 80, 80);
-			var iconLoader = icon.gameObject.AddComponent<ImageLoader>();
-			Kit.Set(iconLoader, "_textureIcon", icon);
-			Kit.Set(tile, "_title", Label("Headline", tile.transform, -100, 20));
-			Kit.Set(tile, "_body", Label("Text", tile.transform, -100, -20));
-			Kit.Set(tile, "_imageLoader", iconLoader);
-			tile.btnPlayStore = Button("BtnPlayStore", tile.transform, 380, 0, 80, 60).gameObject;
-			tile.btnAmazonStore = Button("BtnAmazonStore", tile.transform, 380, 0, 80, 60).gameObject;
-			tile.btnSamsungStore = Button("BtnSamsungStore", tile.transform, 380, 0, 80, 60).gameObject;
-			tile.btnAppStore = Button("BtnAppStore", tile.transform, 380, 0, 80, 60).gameObject;
-			Kit.Set(apps, "appTileOrig", tile.gameObject);
-			Kit.Set(apps, "_bottomBanner", bottom);
-			Kit.Set(apps, "_scrollView", scroll);
+			AppsPage apps = TilePage("AppsPage", "AppTile", go.transform, bottom, true);
 
 			var about = Page<AboutPage>("AboutPage", go.transform);
 			about.aboutWindow = Kit.Obj("AboutWindow", about.transform);
@@ -174,8 +190,8 @@ namespace Host.Scenes
 			Label("Label", Button("BtnPrivacy", about.transform, -230, -200, 120, 50, about.OnPrivacy).transform, 0, 0);
 			Label("Label", Button("BtnTerms", about.transform, -80, -200, 120, 50, about.OnTerms).transform, 0, 0);
 
-			PageBase products = Page<PageBase>("ProductsPage", go.transform);
-			PageBase more = Page<PageBase>("MorePage", go.transform);
+			AppsPage products = TilePage("ProductsPage", "ProductTile", go.transform, bottom, false);
+			AppsPage more = TilePage("MorePage", "MoreTile", go.transform, bottom, false);
 			var rate = Page<RatePage>("RatePage", go.transform);
 			Kit.Set(rate, "_rateButton", Button("RateButton", rate.transform, 100, -200, 120, 50));
 

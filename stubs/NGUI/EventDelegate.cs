@@ -2,12 +2,14 @@
 // helpers that add, set and run such lists (UIEventTrigger.onClick, UIToggle.onChange, UITweener.onFinished...).
 using System.Collections.Generic;
 
+[System.Serializable]
 public class EventDelegate
 {
 	public delegate void Callback();
 
 	Callback mCallback;
 
+	public EventDelegate () { }
 	public EventDelegate (Callback call) { mCallback = call; }
 
 	/// <summary>

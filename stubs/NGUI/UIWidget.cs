@@ -10,6 +10,7 @@ public class UIWidget : UIRect
 
 	public Color color
 	{
+		get { return mColor; }
 		set { mColor = value; }
 	}
 

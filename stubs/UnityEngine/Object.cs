@@ -136,6 +136,13 @@ namespace UnityEngine
 				return map.TryGetValue((Object)v, out mapped) ? mapped : v;
 			}
 			Type t = v.GetType();
+			// A callback bound to an object inside the copy (as a serialized event is) calls that object's copy.
+			var d = v as Delegate;
+			if (d != null && d.Target is Object && d.GetInvocationList().Length == 1)
+			{
+				Object target;
+				return map.TryGetValue((Object)d.Target, out target) ? Delegate.CreateDelegate(t, target, d.Method) : v;
+			}
 			if (t.IsPrimitive || t.IsEnum || v is string || t.IsValueType) return v;
 			if (t.IsArray)
 			{
