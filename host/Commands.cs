@@ -195,7 +195,7 @@ namespace Host
 			var sleep = go.GetComponent<FenlatiaSleepanim>();
 			if (sleep != null) lines.Add("clip " + path + " FenlatiaSleepanim frame " + (int)sleep.curFrame);
 			var label = go.GetComponent<UILabel>();
-			if (label != null && Drawn(label)) lines.Add("label " + path + " \"" + label.text + "\"" + Colour(label.color));
+			if (label != null && Drawn(label)) lines.Add("label " + path + " \"" + label.text + "\"" + UnlessWhite(" colour", label.color));
 			var mesh = go.GetComponent<TextMesh>();
 			var r = go.GetComponent<Renderer>();
 			if (mesh != null && (r == null || r.enabled)) lines.Add("label " + path + " \"" + mesh.text + "\"");
@@ -233,14 +233,13 @@ namespace Host
 			var filter = go.GetComponent<MeshFilter>();
 			if (filter == null || filter.sharedMesh == null || filter.sharedMesh.colors32.Length == 0) return "";
 			Color32 c = filter.sharedMesh.colors32[0];
-			return c.a == 0 || (c.r == 255 && c.g == 255 && c.b == 255) ? "" : string.Format(" tint {0:X2}{1:X2}{2:X2}", c.r, c.g, c.b);
+			return c.a == 0 ? "" : UnlessWhite(" tint", c);
 		}
 
-		/// <summary>" colour RRGGBB" for a label in a colour other than white, else empty.</summary>
-		static string Colour(Color c)
+		/// <summary>" WORD RRGGBB" for a colour other than white, else empty.</summary>
+		static string UnlessWhite(string word, Color32 c)
 		{
-			Color32 c32 = c;
-			return c32.r == 255 && c32.g == 255 && c32.b == 255 ? "" : string.Format(" colour {0:X2}{1:X2}{2:X2}", c32.r, c32.g, c32.b);
+			return c.r == 255 && c.g == 255 && c.b == 255 ? "" : string.Format("{0} {1:X2}{2:X2}{3:X2}", word, c.r, c.g, c.b);
 		}
 
 		/// <summary>The labelled range that holds the frame (empty before the first label).</summary>

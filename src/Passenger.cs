@@ -194,6 +194,9 @@ public class Passenger : MonoBehaviour
 		TrainWagon seatWagon = null;
 		int seat = -1;
 		float best = seatDistance;
+		// one taken out of the train began the drag at its seat, which the scene has cleared
+		TrainWagon originWagon = null;
+		int originSeat = -1;
 		foreach(TrainWagon tw in TrainManager.instance.wagons)
 		{
 			if(tw.wagonType != TrainWagon.EWagonType.passengers)
@@ -202,6 +205,11 @@ public class Passenger : MonoBehaviour
 			for(int i = 0; i < tw.passengers.Length && i < tw.passengerClips.Length; i++)
 			{
 				Vector3 seatPos = tw.passengerClips[i].transform.position;
+				if(tw.passengers[i] == -1 && seatPos == touchable.GetPreDragOrigin())
+				{
+					originWagon = tw;
+					originSeat = i;
+				}
 				Vector3 dif = touchable.GetPositionOnTargetPlane(seatPos) - seatPos;
 				dif.z = 0;
 				if(dif.magnitude < best)
@@ -234,23 +242,10 @@ public class Passenger : MonoBehaviour
 			}
 		}
 		
-		// One taken out of the train began the drag at its seat, which the scene has cleared.
-		foreach(TrainWagon tw in TrainManager.instance.wagons)
-		{
-			if(tw.wagonType != TrainWagon.EWagonType.passengers)
-				continue;
-			
-			for(int i = 0; i < tw.passengers.Length && i < tw.passengerClips.Length; i++)
-			{
-				if(tw.passengers[i] == -1 && tw.passengerClips[i].transform.position == touchable.GetPreDragOrigin())
-				{
-					TakeSeat(tw, i);
-					return;
-				}
-			}
-		}
-		
-		touchable.ReturnToPreDragPosition();
+		if(originWagon != null)
+			TakeSeat(originWagon, originSeat);
+		else
+			touchable.ReturnToPreDragPosition();
 	}
 	
 	private void TakeSeat(TrainWagon wagon, int seat)
