@@ -69,7 +69,8 @@ public class CameraViewAligner : MonoBehaviour
 	
 	void OnDestroy()
 	{
-		ScreenResizeDetector.instance.onResize -= OnScreenResize; // we need to detach as soon as possible
+		if(ScreenResizeDetector.instance != null)
+			ScreenResizeDetector.instance.onResize -= OnScreenResize; // we need to detach as soon as possible
 	}
 	
 	void OnEnable()
@@ -118,6 +119,8 @@ public class CameraViewAligner : MonoBehaviour
 			}
 			else 
 			{
+				if(ScreenResizeDetector.instance == null)
+					return;
 				cam = ScreenResizeDetector.instance.camera;
 			}
 		}
