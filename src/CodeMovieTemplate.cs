@@ -650,7 +650,7 @@ public class CodeMovieTemplate : MonoBehaviour
 			tmprot[0] = Mathf.Cos(angle); tmprot[1] = -Mathf.Sin(angle);
 			tmprot[2] = Mathf.Sin(angle); tmprot[3] = Mathf.Cos(angle);
 			
-			matrixMult(matrix,tmpscl,tmprot);			
+			matrixMult(matrix,tmprot,tmpscl);			
 			matrix[4] = position.x;
 			matrix[5] = position.y;
 		}
@@ -816,14 +816,14 @@ public class CodeMovieTemplate : MonoBehaviour
 			// Wraps past the end. With 10 frames, 10.4 becomes 0.4. A value of exactly 10 stays
 			// and is clamped to frame 9 by ShowFrame. A negative framerate plays backwards and
 			// wraps below zero, and a framerate of 0 holds still.
-			while (curFrame>frames.Length)
+			while (curFrame>frames.Length && frames.Length>0)
 			{
 				curFrame -= frames.Length;
 			}
 		}
 		else
 		{
-			while (curFrame<0)
+			while (curFrame<0 && frames.Length>0)
 			{
 				curFrame += frames.Length;
 			}
