@@ -53,6 +53,8 @@ public class DCTootHandle : Touchable {
 				foreach(AudioSource source in src){
 					source.Play();
 				}
+			}
+			if(tooting){
 				mastervol = 1;
 			}
 		}
