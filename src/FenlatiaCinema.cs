@@ -95,10 +95,12 @@ public class FenlatiaCinema : MonoBehaviour {
 		}
 		if (wwwload.error != null) {
 			Debug.Log ("configuration load error " + wwwload.error);
+			wwwload.Dispose ();
 			StartCoroutine(LoaderSequenceOffline ());
 			yield break;
 		}
 		var des = (Dictionary<string, object>)MiniJSON.Json.Deserialize (wwwload.text);
+		wwwload.Dispose ();
 		var deslist = (List<object>)des ["PromotionLists"];
 		List<VideoInfoItem> allvideos = new List<VideoInfoItem>();
 		
@@ -108,7 +110,13 @@ public class FenlatiaCinema : MonoBehaviour {
 			while (!wwwload.isDone) {
 				yield return null;
 			}
+			if (wwwload.error != null) {
+				Debug.Log ("category load error " + wwwload.error);
+				wwwload.Dispose ();
+				continue;
+			}
 			var vidlistdata = (Dictionary<string, object>)MiniJSON.Json.Deserialize (wwwload.text);
+			wwwload.Dispose ();
 			var vlist = (List<object>)vidlistdata ["Content"];
 			foreach (Dictionary<string, object> ob in vlist) {
 				string guid = (string)ob ["Id"];
@@ -130,6 +138,7 @@ public class FenlatiaCinema : MonoBehaviour {
 			while(retry) {
 				retry = false;
 				isLoadingVideoInfoError = false;
+				isLoadingVideoInfo = true;
 				configLoader.LoadResource(vi.dataUrl);
 				float tim = 0;
 				while(isLoadingVideoInfo) {
