@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Xml;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 
 [ExecuteInEditMode]
 public class FlashAnimationManager : TPSpriteManager
@@ -214,7 +215,7 @@ public class FlashAnimationManager : TPSpriteManager
 		
 		TPSpriteWithTrans twt = putSpriteInList(fs.sprite, masterTrans, masterTrans2D); // OBS, if masterTrans null, then don't transform this foremost sprite
 		twt.tint = Color32.Lerp(fs.GetTint(),masterTint, masterTintFactor);
-		twt.masterAlpha = (float)twt.tint.a/256;
+		twt.masterAlpha = (float)twt.tint.a/255;
 	}
 	public void refreshSpecificMesh(FlashMovieClip fm) {
 		if(fm.mcparent != null) 
@@ -583,20 +584,20 @@ public class FlashAnimationManager : TPSpriteManager
 						if(flatpsprarg.instanceName.Length >= 7)
 							if(flatpsprarg.instanceName.Substring(0,7) == "nolight")
 								flatpsprarg.allowLightning = false;
-						flatpsprarg.alpha = float.Parse(sn.Attributes["alpha"].Value);
+						flatpsprarg.alpha = float.Parse(sn.Attributes["alpha"].Value, CultureInfo.InvariantCulture);
 					} else if(sn.Name == "refpoint"){
 						flatpsprarg.spriteType = TPSprite.eSpriteType.refpoint;
 						flatpsprarg.instanceName = sn.Attributes["name"].Value;
 						flatpsprarg.refPointType = sn.Attributes["type"].Value;
 						flatpsprarg.info = null;
 					}
-					flatpsprarg.position.x = float.Parse(sn.Attributes["posx"].Value);
-					flatpsprarg.position.y = -float.Parse(sn.Attributes["posy"].Value);
-					flatpsprarg.rotation = float.Parse(sn.Attributes["angle"].Value);
-					flatpsprarg.scale.x = float.Parse(sn.Attributes["scalex"].Value);
-					flatpsprarg.scale.y = float.Parse(sn.Attributes["scaley"].Value);
-					flatpsprarg.skew.x = float.Parse(sn.Attributes["skewx"].Value);
-					flatpsprarg.skew.y = float.Parse(sn.Attributes["skewy"].Value);
+					flatpsprarg.position.x = float.Parse(sn.Attributes["posx"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.position.y = -float.Parse(sn.Attributes["posy"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.rotation = float.Parse(sn.Attributes["angle"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.scale.x = float.Parse(sn.Attributes["scalex"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.scale.y = float.Parse(sn.Attributes["scaley"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.skew.x = float.Parse(sn.Attributes["skewx"].Value, CultureInfo.InvariantCulture);
+					flatpsprarg.skew.y = float.Parse(sn.Attributes["skewy"].Value, CultureInfo.InvariantCulture);
 					flatpsprarg.z = int.Parse(sn.Attributes["z"].Value);
 
 					flatpsprarg.framespan = int.Parse(sn.Attributes["framespan"].Value);
@@ -801,7 +802,8 @@ public class FlashAnimationManager : TPSpriteManager
 		comp.sprite = new TPSprite();
 		comp.sprite.info = getSpriteInfo(spritename);
 		comp.meshGeneration = meshgen;
-		if(meshgen != FlashDisplayObject.eMeshGenerationType.ownMesh) {
+		if(meshgen == FlashDisplayObject.eMeshGenerationType.ownMesh ||
+			meshgen == FlashDisplayObject.eMeshGenerationType.ownMeshSelfUpdated) {
 			go.AddComponent("MeshFilter");
 			go.AddComponent("MeshRenderer");
 			MeshRenderer mr = go.GetComponent<MeshRenderer>();
@@ -868,7 +870,7 @@ public class FlashAnimationManager : TPSpriteManager
 		foreach (FlashAnimationSequence f in sequences) {
 			foreach(FlashAnimationFrame f2 in f.frames) {
 				string[] split = f2.label.Split('_');
-				if(split[0] == "sound" || split[0] == "soundevent")
+				if(split.Length > 1 && (split[0] == "sound" || split[0] == "soundevent"))
 					soundEvents.Add(split[1]);
 			}
 		}
