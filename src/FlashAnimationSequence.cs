@@ -210,7 +210,7 @@ public class FlashAnimationSequence {
 							FindParentDisplayMC( ftPlay );
 							if( !ftPlay.displayInMovieclip ) {
 								Debug.LogWarning( "FlashMovieclip " + name + " with meshgeneration set to IncludeInParent, has no applicable parent with FlashMovieClip component." );
-								break;
+								continue;
 							} // if
 						} // if
 						// Only objects whose nearest clip is this owner are drawn here; the rest
@@ -236,7 +236,7 @@ public class FlashAnimationSequence {
 							float cRot = -ft.transform.rotation.eulerAngles.z + mTr.transform.rotation.eulerAngles.z;
 							Vector2 cSca = ft.transform.lossyScale;
 							cSca.x *= 1.0f / mTr.lossyScale.x;
-							cSca.y *= 1.0f / mTr.lossyScale.x;
+							cSca.y *= 1.0f / mTr.lossyScale.y;
 				
 							float[] tMat = TPSpriteManager.createTransformMatrix( cVec3, cRot, cSca, new Vector2( 0, 0 ) );
 							
