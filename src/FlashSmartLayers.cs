@@ -98,6 +98,7 @@ public class FlashSmartLayers : MonoBehaviour
 
 	private System.Collections.IEnumerator InitializeFlashAnimationManagers()
 	{
+		staticManagers.RemoveAll(m => m == null);
 		foreach (ManagerSourceData msd in layerSources)
 		{
 			if (msd.fam)
