@@ -64,6 +64,7 @@ namespace GartaTec
 					busyCount = 0;
 					StopAllCoroutines();
 				}
+				iTween.Stop( cam.gameObject );
 				cam.transform.position = cp.transform.position;
 			}
 			else

@@ -1,4 +1,4 @@
-// Stands in for iTween (the tweening library): MoveTo, RotateTo and ScaleTo with the keys the game passes
+// Stands in for iTween (the tweening library): MoveTo, RotateTo, ScaleTo and Stop, with the keys the game passes
 // ("position", "rotation", "scale" (Vector3s), "time", "delay", "easetype", "islocal"). Each call adds an iTween
 // component to the target, which waits out its delay, eases the value over its time in Update and then
 // removes itself; so GetComponent<iTween>() tells whether a tween is still on the object. When a tween
@@ -75,6 +75,15 @@ public class iTween : MonoBehaviour
 	public static void ScaleTo (GameObject target, Hashtable args)
 	{
 		Launch(target, args, "scale", (Vector3)args["scale"]);
+	}
+
+	/// <summary>
+	/// Stops every tween on the object.
+	/// </summary>
+
+	public static void Stop (GameObject target)
+	{
+		foreach (iTween item in target.GetComponents<iTween>()) item.Dispose();
 	}
 
 	static void Launch (GameObject go, Hashtable args, string type, Vector3 target)
