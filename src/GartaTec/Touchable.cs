@@ -261,6 +261,7 @@ namespace GartaTec
 		
 		public void StopDragging(){
 			StopCoroutine("DragUpdate");
+			_isdragging = false;
 		}
 		
 		public void ReturnToPreDragPosition(){
