@@ -20,10 +20,18 @@ public class InitComponent : MonoBehaviour{
 		_nguiCamera.clearFlags = CameraClearFlags.Skybox;
 		//Init PromoController
 		_crossPromotionController = CrossPromotionController.Instance;
-		_crossPromotionController.OnInitialized += (object sender, EventArgs args) => {
-			_crossPromotionController.Show();
-		};	
+		_crossPromotionController.OnInitialized += OnControllerInitialized;
 		_crossPromotionController.Init();
+	}
+
+	private void OnControllerInitialized(object sender, EventArgs args) {
+		_crossPromotionController.Show();
+	}
+
+	void OnDestroy() {
+		if(_crossPromotionController != null) {
+			_crossPromotionController.OnInitialized -= OnControllerInitialized;
+		}
 	}
 
 
