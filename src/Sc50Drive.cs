@@ -547,7 +547,7 @@ public class Sc50Drive : SceneBase {
             touchedPump.playQueued("back", false, false);
         }
 
-        while(touchedPump.curPlayingSequenceName != "pumping") {
+        while(touchedPump.getAnimationSequence("pumping") != null && touchedPump.curPlayingSequenceName != "pumping") {
             yield return null;
         }
 
