@@ -382,7 +382,7 @@ public class TPSpriteManager : MonoBehaviour
 
 			tmpskw[0] = 1;
 			tmpskw[1] = Mathf.Tan((skew.x / 180 * Mathf.PI));
-			tmpskw[2] = Mathf.Tan(((skew.y / 180 * Mathf.PI)));
+			tmpskw[2] = Mathf.Tan((-(skew.y / 180 * Mathf.PI)));
 			tmpskw[3] = 1;
 			matrixMult(trans,tmpskw,tmpscl);
 			
@@ -404,7 +404,7 @@ public class TPSpriteManager : MonoBehaviour
 			tmprot[2] = Mathf.Sin(frac);
 			tmprot[3] = Mathf.Cos(frac);
 			
-			matrixMult(trans,tmpscl,tmprot);
+			matrixMult(trans,tmprot,tmpscl);
 			trans[4] =position.x;
 			trans[5] =position.y;
 		}
