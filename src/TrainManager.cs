@@ -84,6 +84,7 @@ public class TrainManager : MonoBehaviour
 					yield return null;
 				}
 				sources [cursourceid].Stop ();
+				curenginespeed = -1;
 			}
 			yield return null;
 		}
