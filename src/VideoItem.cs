@@ -119,6 +119,7 @@ public class VideoItem : Touchable
 			if (!string.IsNullOrEmpty(www.error))
 			{
 	        UnityEngine.Debug.LogError( "------------ VideoItem  on error occurred> " + www.error);
+				yield break;
 			}
             
 			UnityEngine.Texture2D newTex = new UnityEngine.Texture2D(4,4, UnityEngine.TextureFormat.PVRTC_RGBA4, false);
@@ -314,8 +315,21 @@ private System.Collections.IEnumerator PlayVideoFile(string fullpath)
 			// Only a finished, error-free download is written to disk.
 			if(dataStream.isDone && dataStream.error == null)
 			{
-				FileStream 	stream      = new FileStream(destinationFile, FileMode.Create);
-				stream.Write(dataStream.bytes, 0, dataStream.bytes.Length);
+				FileStream 	stream      = null;
+				try
+				{
+					stream = new FileStream(destinationFile, FileMode.Create);
+					stream.Write(dataStream.bytes, 0, dataStream.bytes.Length);
+				}
+				catch (System.Exception e)
+				{
+					if (stream != null)
+						stream.Close();
+					videoButton.gotoAndStop(3);
+					UnityEngine.Debug.LogError( "Error saving movie " + destinationFile + " " + e.Message);
+					StartCoroutine(ReturnToUnknownState());
+					yield break;
+				}
 				stream.Close();
 				
 				if (OnVideoDownloaded != null)
