@@ -18,7 +18,9 @@ namespace net.cape.crosspromotion.model
 			{PlayerPrefsKey.SLEEP_TIME_TO, "CP_sleepTimeTo"},
 			{PlayerPrefsKey.NATIVE_RATE_INPUT, "CP_rateInput"},
 			{PlayerPrefsKey.RATE_TYPE, "CP_rateType"},
+#if UNITY_ANDROID
 			{PlayerPrefsKey.LAST_NATIVE_RATE_DATE, "CP_lastNativeRateDate"}			
+#endif
 		};
 		
 		public static void SetString(PlayerPrefsKey key, string value) {
