@@ -21,7 +21,14 @@ namespace net.cape.crosspromotion.view.common
 		
 		override protected void OnRemoteResourceLoaded(WWW www, string url)
 		{
-			_xdoc = XDocument.Parse(www.text);
+			try {
+				_xdoc = XDocument.Parse(www.text);
+			} catch (System.Xml.XmlException) {
+				if (!LoadCached(url)) {
+					LoadFromBundle();
+				}
+				return;
+			}
 			net.cape.crosspromotion.model.Persistence.Instance().Save(BundledUrl + ".xml", _xdoc);
 		}
 		
