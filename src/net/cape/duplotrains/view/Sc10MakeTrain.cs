@@ -342,6 +342,7 @@ namespace net.cape.duplotrains.view
 
             dtw.transform.localScale = new Vector3(1f,1f,1f);
             dtw.ReturnToPreDragPosition();
+            curDragWag = null;
 
             CheckIfTrainIsReady();
 
