@@ -221,6 +221,7 @@ namespace net.cape.duplotrains.view
                         // Cleared after the unload animations, so a crane tap made while they play
                         // doesn't skip the choice.
                         craneClick = false;
+                        crateclick = false;
                         craneBoxContentsMc.visible = true;
                         craneBoxContentsMc.triggerSoundEventsOnCurrentFrame();
 
@@ -301,6 +302,7 @@ namespace net.cape.duplotrains.view
                         yield return null;
 
                     craneClick = false;
+                    crateclick = false;
                     craneBoxContentsMc.visible = true;
 
                     if (hint)
