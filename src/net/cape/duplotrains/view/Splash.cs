@@ -231,6 +231,7 @@ namespace net.cape.duplotrains.view
             if(_playWasClicked == true) {
                 yield break;
             }
+            _playWasClicked = true;
           
             while (_sceneClip.isPlaying) {
                 yield return null;
