@@ -83,6 +83,8 @@ namespace net.cape.duplotrains.view.globalnavigation
                     {
                         // There is no readiness check here; buttons only receive touches once
                         // EnableSceneButtonColliders has turned their colliders on.
+                        if (_selectedScene != string.Empty)
+                            return;
                         _selectedScene = t.name;
                         mcSceneSelect.play("exit", false, false);
                     };
