@@ -31,15 +31,15 @@ namespace net.cape.videodlc.common
 			
 			if (!string.IsNullOrEmpty(_www.error))
 			{
+				FetchCachedResource(url);
 				DispatchOnError();
 			}
 			else
 			{
 				// Runs only when there is no error, so subclasses parse only fetched data.
 				OnRemoteResourceLoaded(_www, url);
+				DispatchSuccess();
 			}
-			
-			DispatchSuccess();
 		}
 		
 		protected virtual void FetchCachedResource(string url)
