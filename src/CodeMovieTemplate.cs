@@ -632,7 +632,7 @@ public class CodeMovieTemplate : MonoBehaviour
 			tmpscl[2] = 0; tmpscl[3] = scale.y *(1/cosY);
 		
 			tmpskw[0] = 1;tmpskw[1] = Mathf.Tan(skew.x /180 * Mathf.PI);
-			tmpskw[2] = Mathf.Tan(skew.y /180 * Mathf.PI); tmpskw[3] = 1;
+			tmpskw[2] = Mathf.Tan(- skew.y /180 * Mathf.PI); tmpskw[3] = 1;
 			
 			matrixMult(matrix,tmpskw,tmpscl);			
 			matrix[4] = position.x;

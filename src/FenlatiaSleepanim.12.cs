@@ -429,7 +429,7 @@ public partial class FenlatiaSleepanim : MonoBehaviour
 
 			tmpskw[0] = 1f ;
 			tmpskw[1] = Mathf.Tan(skew.x / 180f * Mathf.PI) ;
-			tmpskw[2] = Mathf.Tan(skew.y / 180f * Mathf.PI) ;
+			tmpskw[2] = Mathf.Tan(-skew.y / 180f * Mathf.PI) ;
 			tmpskw[3] = 1f ;
 			
 			matrixMult(outarray,tmpskw,tmpscl) ;
@@ -452,7 +452,7 @@ public partial class FenlatiaSleepanim : MonoBehaviour
 			tmprot[2] = Mathf.Sin(rot) ; 
 			tmprot[3] = Mathf.Cos(rot) ;
 			
-			matrixMult(outarray, tmpscl,tmprot) ;
+			matrixMult(outarray, tmprot,tmpscl) ;
 			
 			outarray[4] = position.x ;
 			outarray[5] = position.y ;
