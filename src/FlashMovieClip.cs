@@ -496,7 +496,7 @@ public class FlashMovieClip  : FlashDisplayObject
 				}
 			}
 			
-			else  if (dirs[0] == "sound" ||dirs[0] == "soundevent")
+			else  if (dirs.Length > 1 && (dirs[0] == "sound" ||dirs[0] == "soundevent"))
 			{
 				if (onSoundEvent != null)
 				{
@@ -698,7 +698,7 @@ public class FlashMovieClip  : FlashDisplayObject
 					}
 					
 					else 
-						if (dirs[0] == "sound" ||dirs[0] == "soundevent")
+						if (dirs.Length > 1 && (dirs[0] == "sound" ||dirs[0] == "soundevent"))
 					{
 						if (onSoundEvent != null)
 						{
