@@ -21,18 +21,19 @@ namespace UnityEngine
 		public float maxDistance = 500f;
 		public AudioRolloffMode rolloffMode;
 		float playingUntil = -1f;
-		bool playingLoop;
+		bool playing;
 
-		public bool isPlaying { get { return playingLoop || Time.time < playingUntil; } }
+		// As in Unity, loop may be set after Play and still keeps the clip going.
+		public bool isPlaying { get { return playing && (loop || Time.time < playingUntil); } }
 
 		public void Play()
 		{
 			if (clip == null) return;
 			Console.WriteLine("[sound] " + clip.name + " volume " + volume.ToString("0.##") + (loop ? " loop" : ""));
-			playingLoop = loop;
+			playing = true;
 			playingUntil = Time.time + clip.length;
 		}
-		public void Stop() { playingLoop = false; playingUntil = -1f; }
+		public void Stop() { playing = false; playingUntil = -1f; }
 		public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
 		public void PlayOneShot(AudioClip c, float volumeScale)
 		{
