@@ -79,6 +79,33 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ACategoryOrPreviewTheServerLacksLeavesTheRestOfTheCatalogue()
+		{
+			string sample = Path.Combine(AppContext.BaseDirectory, "promo-data"), folder = Path.Combine(DataPath, "server");
+			foreach (string file in Directory.GetFiles(sample, "*", SearchOption.AllDirectories))
+			{
+				string copy = Path.Combine(folder, Path.GetRelativePath(sample, file));
+				Directory.CreateDirectory(Path.GetDirectoryName(copy));
+				File.Copy(file, copy);
+			}
+			File.Delete(Path.Combine(folder, "content.example", "lists", "2"));
+			File.Delete(Path.Combine(folder, "content.example", "img", "v1.png"));
+			string hostMap = Environment.GetEnvironmentVariable("UNITY_HOST_MAP");
+			using (var server = new PromoServer.Server(folder))
+			{
+				server.Start();
+				Environment.SetEnvironmentVariable("UNITY_HOST_MAP", "content.example=127.0.0.1:" + server.Port);
+				Start("CinemaScene");
+				string screen = Run("wait 6", "screen");
+				Environment.SetEnvironmentVariable("UNITY_HOST_MAP", hostMap);
+				Assert.DoesNotContain("LoadingItem", screen);
+				Assert.Contains("texture VideoPreviewHolder/VideoItem(Clone)/Preview v2.png", screen);
+				Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<VideoItem>().Count(v => v.gameObject.activeInHierarchy));
+				Assert.False(File.Exists(Path.Combine(DataPath, "videos", "v1.png")));
+			}
+		}
+
+		[Fact]
 		public void SwipeCentresTheNearestTileAndAFlickOneFurther()
 		{
 			Start("CinemaScene");

@@ -1,5 +1,6 @@
 // The cargo crane and tipper scenes, started on their own as `--scene` does and played through the host's commands.
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -69,6 +70,17 @@ namespace Tests
 			Run("tap btnCrane");
 			UntilOffered();
 			Assert.Equal(0, Wagon(0).cargoFrontId);
+		}
+
+		[Fact]
+		public void EngineSoundPlaysAgainWhenTheTrainDrivesOnAfterAStop()
+		{
+			Start("Sc_020_CargoCrane");
+			UntilOffered();
+			Func<bool> engine = () => TrainManager.instance.GetComponents<AudioSource>().Any(s => s.isPlaying && s.clip.name == "engine_steam_1");
+			Assert.False(engine());
+			Run("tap btnCrane");
+			Until(engine);
 		}
 
 		[Fact]

@@ -209,6 +209,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ServedDocumentsThatAreNotXmlGiveWayToTheBundledOnes()
+		{
+			ServeCopy("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "<html><body>Please sign in to the network.<br></body></html>");
+			Assert.Contains("ParentsButton/Label \"For parents\"", Boot());
+		}
+
+		[Fact]
 		public void AnOnlineStartIsCachedForTheServedMaxAge()
 		{
 			ServeCopy("For parents", "Parents v1");
