@@ -319,7 +319,7 @@ public class TrainWagon : Touchable
 			else
 			{
 				// Type 0 plays disappear; every other type except 3 plays disappear_nocover.
-				if(locomotiveType == 0) // as described on jira #5304, there are now two different disappear animations and we need to handle two different ones accordingly
+				if(locomotiveType == 0) // there are now two different disappear animations and we need to handle two different ones accordingly
 					driverGuy.play("disappear",false,false);
 				else
 					driverGuy.play("disappear_nocover",false,false);

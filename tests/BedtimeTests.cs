@@ -1,4 +1,4 @@
-// Bedtime (issue 11): into the sleep scene and out through the gate, on the game's path and the module's harness, and the
+// Bedtime: into the sleep scene and out through the gate, on the game's path and the module's harness, and the
 // clock's window rule. The window is set around the hour of the run; the clock is shared by the process, so each test
 // leaves bedtime off.
 using System;

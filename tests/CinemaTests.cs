@@ -1,4 +1,4 @@
-// The cinema (issue 10): the catalogue from the content server, a download with play, the offline list, and the swipe's
+// The cinema: the catalogue from the content server, a download with play, the offline list, and the swipe's
 // choice of the target tile, through the host's CinemaScene and commands.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// The components placed by issue 12, each in the scene that holds it, as a player starts and touches it.
+// The decor and the other small components, each in the scene that holds it, as a player starts and touches it.
 using System.IO;
 using System.Text.RegularExpressions;
 using Host;

@@ -1,4 +1,4 @@
-// The end station, the scene-select menu and a whole round (issue 9), through the host's scenes and commands.
+// The end station, the scene-select menu and a whole round, through the host's scenes and commands.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;

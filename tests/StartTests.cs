@@ -1,4 +1,4 @@
-// The program's start (issue 4): the loader and the title as a user starts them, then the rules under them (touch choice and
+// The program's start: the loader and the title as a user starts them, then the rules under them (touch choice and
 // hand-over, Main's round, hints).
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// The shared train, the drive panel and the train-building scene (issue 5), run as a user runs them, and the rules they rest on.
+// The shared train, the drive panel and the train-building scene, run as a user runs them, and the rules they rest on.
 using System.Globalization;
 using System.Reflection;
 using System.Text.RegularExpressions;
