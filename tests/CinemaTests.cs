@@ -81,13 +81,8 @@ namespace Tests
 		[Fact]
 		public void ACategoryOrPreviewTheServerLacksLeavesTheRestOfTheCatalogue()
 		{
-			string sample = Path.Combine(AppContext.BaseDirectory, "promo-data"), folder = Path.Combine(DataPath, "server");
-			foreach (string file in Directory.GetFiles(sample, "*", SearchOption.AllDirectories))
-			{
-				string copy = Path.Combine(folder, Path.GetRelativePath(sample, file));
-				Directory.CreateDirectory(Path.GetDirectoryName(copy));
-				File.Copy(file, copy);
-			}
+			string folder = Path.Combine(DataPath, "server");
+			CopySample("content.example", folder);
 			File.Delete(Path.Combine(folder, "content.example", "lists", "2"));
 			File.Delete(Path.Combine(folder, "content.example", "img", "v1.png"));
 			string hostMap = Environment.GetEnvironmentVariable("UNITY_HOST_MAP");

@@ -19,17 +19,9 @@ namespace Tests
 		void ServeCopy(params string[] edits)
 		{
 			if (server != null) server.Stop();
-			string folder = Path.Combine(DataPath, "server", "promo.example");
-			foreach (string file in Directory.GetFiles(Sample, "*", SearchOption.AllDirectories))
-			{
-				string copy = Path.Combine(folder, Path.GetRelativePath(Sample, file));
-				Directory.CreateDirectory(Path.GetDirectoryName(copy));
-				if (file.EndsWith(".png")) { File.Copy(file, copy, true); continue; }
-				string text = File.ReadAllText(file);
-				for (int i = 0; i < edits.Length; i += 2) text = text.Replace(edits[i], edits[i + 1]);
-				File.WriteAllText(copy, text);
-			}
-			server = new PromoServer.Server(Path.GetDirectoryName(folder));
+			string folder = Path.Combine(DataPath, "server");
+			CopySample("promo.example", folder, edits);
+			server = new PromoServer.Server(folder);
 			server.Start();
 			Environment.SetEnvironmentVariable("UNITY_HOST_MAP", "promo.example=127.0.0.1:" + server.Port);
 		}

@@ -57,6 +57,21 @@ namespace Tests
 
 		protected string Log { get { return log.ToString(); } }
 
+		/// <summary>Copies the sample data that one server name serves to FOLDER/NAME, with each pair (old, new) of texts replaced.</summary>
+		protected static void CopySample(string host, string folder, params string[] edits)
+		{
+			string sample = Path.Combine(AppContext.BaseDirectory, "promo-data", host);
+			foreach (string file in Directory.GetFiles(sample, "*", SearchOption.AllDirectories))
+			{
+				string copy = Path.Combine(folder, host, Path.GetRelativePath(sample, file));
+				Directory.CreateDirectory(Path.GetDirectoryName(copy));
+				if (file.EndsWith(".png")) { File.Copy(file, copy, true); continue; }
+				string text = File.ReadAllText(file);
+				for (int i = 0; i < edits.Length; i += 2) text = text.Replace(edits[i], edits[i + 1]);
+				File.WriteAllText(copy, text);
+			}
+		}
+
 		static PromoServer.Server server;
 
 		/// <summary>Starts the tests' shared promo server (the program's sample data) once, and points the server names at it.</summary>
