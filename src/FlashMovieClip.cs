@@ -81,7 +81,8 @@ public class FlashMovieClip  : FlashDisplayObject
 		public enum eCommandItemType
 		{
 			eGotoAndStop,
-			ePlay
+			ePlay,
+			eGotoAndPlay
 		}
 		
 		public eCommandItemType command;
@@ -427,7 +428,7 @@ public class FlashMovieClip  : FlashDisplayObject
 		{
 			// Mother not ready?
 			CommandItem cmd = new CommandItem();
-			cmd.command = CommandItem.eCommandItemType.eGotoAndStop;
+			cmd.command = CommandItem.eCommandItemType.eGotoAndPlay;
 			cmd.param1 = frame;
 			queuedCommands.Add(cmd);
 			return;
@@ -565,6 +566,7 @@ public class FlashMovieClip  : FlashDisplayObject
 			CommandItem cmd = new CommandItem();
 			cmd.command = CommandItem.eCommandItemType.eGotoAndStop;
 			cmd.strParam1 = sequencename;
+			cmd.param1 = frame;
 			queuedCommands.Add(cmd);
 			return;
 		}
@@ -866,12 +868,18 @@ public class FlashMovieClip  : FlashDisplayObject
 				
 				if (item.strParam1 != string.Empty)
 				{
-					gotoAndStop(item.strParam1);
+					if (item.param1 != 0)
+						gotoAndStop(item.strParam1, item.param1);
+					else
+						gotoAndStop(item.strParam1);
 				}
 				else
 				{
 					gotoAndStop((int)item.param1);
 				}
+				break;
+			case CommandItem.eCommandItemType.eGotoAndPlay:
+				gotoAndPlay((int)item.param1);
 				break;
 			
 		}
@@ -947,6 +955,7 @@ public class FlashMovieClip  : FlashDisplayObject
 			}
 		}
 		sequences = seq;
+		animSeqList = null;
 	}
 	
 	public int getNumAnimationSequences()
@@ -1320,7 +1329,7 @@ public class FlashMovieClip  : FlashDisplayObject
 			GameObject.Destroy(child.gameObject);
 		}
 		
-		spriteChildren = null;
+		spriteChildren = new FlashSprite[0];
 	}
 	
 	public string[] getSpriteInstanceNameList()
@@ -1577,6 +1586,7 @@ public class FlashMovieClip  : FlashDisplayObject
 										mc.mcparent = this;
 										mc.instanceName = mc.movieclipname;
 										children.Add(mc);
+										cld = mc;
 									}
 								}
 							}

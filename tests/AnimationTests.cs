@@ -107,6 +107,58 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CommandsGivenBeforeTheDataIsLoadedRunAsGivenOnceItIs()
+		{
+			TextAsset atlas = Kit.Clip("atlas_source", null, 0, 0, "x:1").GetComponent<FlashAnimationManager>().atlas;
+			var clips = new List<FlashMovieClip>();
+			for (int i = 0; i < 3; i++)
+			{
+				GameObject go = Kit.Obj("waiting" + i);
+				go.AddComponent<MeshFilter>();
+				go.AddComponent<MeshRenderer>().sharedMaterial = Kit.BlankMaterial;
+				var clip = go.AddComponent<FlashMovieClip>();
+				clip.movieclipname = "waiting";
+				clip.mother = go.AddComponent<FlashAnimationManager>();
+				clips.Add(clip);
+			}
+			clips[0].gotoAndPlay(1);
+			clips[1].gotoAndStop("open", 2);
+			Assert.Empty(clips[2].getAnimationSequenceList());
+			foreach (FlashMovieClip clip in clips)
+			{
+				clip.mother.atlas = atlas;
+				clip.mother.animationxml = new TextAsset("waiting_data", Kit.AnimationXml("waiting", "idle:2", "open:3", "closed:2"));
+				clip.mother.refreshAll();
+			}
+			Frames(2);
+			Assert.True(clips[0].curFrame > 1);
+			Assert.Equal(4, (int)clips[1].curFrame);
+			Assert.Contains("open", clips[2].getAnimationSequenceList());
+		}
+
+		[Fact]
+		public void ClipWithoutHookSpritesStillTakesItsCommands()
+		{
+			FlashMovieClip clip = Clip("idle:2", "open:3");
+			clip.destroyAllHookSprites();
+			clip.gotoAndStop("open");
+			Assert.Equal(2, (int)clip.curFrame);
+		}
+
+		[Fact]
+		public void ChildClipAlreadyInTheHierarchyIsTakenAndNotMadeAgain()
+		{
+			var door = new Kit.Part("door", 1, 0, 0, new[] { "open" }, "shut:1");
+			FlashMovieClip clip = Kit.ClipWithParts("house", null, 0, 0, 0, new[] { "idle:2", "open:3" }, door);
+			Frames(2);
+			door.Clip.transform.parent = null;
+			clip.refreshChildMCList(false);
+			door.Clip.transform.parent = clip.transform;
+			clip.generateCompleteSubhiearcy();
+			Assert.Equal(1, clip.transform.childCount);
+		}
+
+		[Fact]
 		public void CompressedDataLoadsWithTheAtlas()
 		{
 			GameObject go = Kit.Obj("packed");
