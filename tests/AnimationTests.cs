@@ -19,6 +19,19 @@ namespace Tests
 			return clip;
 		}
 
+		/// <summary>A clip named as its object, on its own manager that has no animation data yet.</summary>
+		static FlashMovieClip Unloaded(string name)
+		{
+			GameObject go = Kit.Obj(name);
+			go.AddComponent<MeshFilter>();
+			go.AddComponent<MeshRenderer>().sharedMaterial = Kit.BlankMaterial;
+			var manager = go.AddComponent<FlashAnimationManager>();
+			var clip = go.AddComponent<FlashMovieClip>();
+			clip.movieclipname = name;
+			clip.mother = manager;
+			return clip;
+		}
+
 		[Fact]
 		public void PlayingANamedRangeStopsAtItsLastFrame()
 		{
@@ -110,17 +123,7 @@ namespace Tests
 		public void CommandsGivenBeforeTheDataIsLoadedRunAsGivenOnceItIs()
 		{
 			TextAsset atlas = Kit.Clip("atlas_source", null, 0, 0, "x:1").GetComponent<FlashAnimationManager>().atlas;
-			var clips = new List<FlashMovieClip>();
-			for (int i = 0; i < 3; i++)
-			{
-				GameObject go = Kit.Obj("waiting" + i);
-				go.AddComponent<MeshFilter>();
-				go.AddComponent<MeshRenderer>().sharedMaterial = Kit.BlankMaterial;
-				var clip = go.AddComponent<FlashMovieClip>();
-				clip.movieclipname = "waiting";
-				clip.mother = go.AddComponent<FlashAnimationManager>();
-				clips.Add(clip);
-			}
+			FlashMovieClip[] clips = { Unloaded("waiting"), Unloaded("waiting"), Unloaded("waiting") };
 			clips[0].gotoAndPlay(1);
 			clips[1].gotoAndStop("open", 2);
 			Assert.Empty(clips[2].getAnimationSequenceList());
@@ -161,22 +164,17 @@ namespace Tests
 		[Fact]
 		public void CompressedDataLoadsWithTheAtlas()
 		{
-			GameObject go = Kit.Obj("packed");
-			go.AddComponent<MeshFilter>();
-			go.AddComponent<MeshRenderer>().sharedMaterial = Kit.BlankMaterial;
-			var manager = go.AddComponent<FlashAnimationManager>();
+			FlashMovieClip clip = Unloaded("packed");
+			FlashAnimationManager manager = clip.mother;
 			manager.atlas = Kit.Clip("atlas_source", null, 0, 0, "x:1").GetComponent<FlashAnimationManager>().atlas;
 			manager.animationcomp = new TextAsset("packed_data", Packed("packed", "idle", 2, "go", 3));
-			var clip = go.AddComponent<FlashMovieClip>();
-			clip.movieclipname = "packed";
-			clip.mother = manager;
 			manager.refreshAll();
 			Frames(2);
 			Assert.Equal(5, manager.getSequence("packed").frames.Length);
 			clip.play("go");
 			Frames(6);
 			Assert.Equal(4, (int)clip.curFrame);
-			Assert.True(go.GetComponent<MeshFilter>().sharedMesh.vertices.Length >= 4);
+			Assert.True(clip.GetComponent<MeshFilter>().sharedMesh.vertices.Length >= 4);
 		}
 
 		// The compressed form of FORMATS.md, version 3: one sprite per frame, a label at the start of each range.
